@@ -1,0 +1,273 @@
+/*
+ * Wraps a COM payment-agent control so a Windows Forms host can call its methods and receive its
+ * events. AxHost calls AttachInterfaces to fetch the control's interface into ocx, then CreateSink
+ * connects a multicaster object to the control's event interface. Each public method checks ocx,
+ * forwards the call and returns the control's short result unchanged. When the control fires
+ * OnApprovalEnd or OnApprovalChanged, the multicaster calls back into the host's internal Raise
+ * methods, with the host itself as sender.
+ */
+namespace AxDravezaPosAgent1Lib
+{
+
+
+    public partial class AxDravezaPosAgent1 : System.Windows.Forms.AxHost
+    {
+        /// <summary>
+        /// Like every wrapper below, this throws InvalidActiveXStateException, naming the method
+        /// and MethodInvoke, when ocx is null. That holds before AttachInterfaces has run or after
+        /// its cast failed. Otherwise the control's status code is returned as is.
+        /// </summary>
+        public virtual short DRAVEZA_SSGPay()
+        {
+            if ((object)(ocx) == null)
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DRAVEZA_SSGPay", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            short retVal = ocx.DRAVEZA_SSGPay();
+            return retVal;
+        }
+
+        public virtual short DRAVEZA_CashIC()
+        {
+            if ((object)(ocx) == null)
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DRAVEZA_CashIC", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            short retVal = ocx.DRAVEZA_CashIC();
+            return retVal;
+        }
+
+        public virtual short SetLogPath()
+        {
+            if ((object)(ocx) == null)
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetLogPath", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            short retVal = ocx.SetLogPath();
+            return retVal;
+        }
+
+        public virtual short Agent_Exit()
+        {
+            if ((object)(ocx) == null)
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Agent_Exit", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            short retVal = ocx.Agent_Exit();
+            return retVal;
+        }
+
+        public virtual short DRAVEZA_Agent_Stop()
+        {
+            if ((object)(ocx) == null)
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DRAVEZA_Agent_Stop", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            short retVal = ocx.DRAVEZA_Agent_Stop();
+            return retVal;
+        }
+
+        public virtual short DRAVEZA_Approval_Unit()
+        {
+            if ((object)(ocx) == null)
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DRAVEZA_Approval_Unit", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            short retVal = ocx.DRAVEZA_Approval_Unit();
+            return retVal;
+        }
+
+        public virtual short DRAVEZA_ICApproval()
+        {
+            if ((object)(ocx) == null)
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DRAVEZA_ICApproval", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            short retVal = ocx.DRAVEZA_ICApproval();
+            return retVal;
+        }
+
+        /// <summary>
+        /// inFilePath goes straight to the control without checks, so the control alone decides
+        /// what a null or missing path does.
+        /// </summary>
+        public virtual short DRAVEZA_FileDelete(string inFilePath)
+        {
+            if ((object)(ocx) == null)
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DRAVEZA_FileDelete", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            short retVal = ocx.DRAVEZA_FileDelete(inFilePath);
+            return retVal;
+        }
+
+        public virtual short SetInfoPath()
+        {
+            if ((object)(ocx) == null)
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetInfoPath", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            short retVal = ocx.SetInfoPath();
+            return retVal;
+        }
+
+        public virtual short Multivan_Approval()
+        {
+            if ((object)(ocx) == null)
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Multivan_Approval", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            short retVal = ocx.Multivan_Approval();
+            return retVal;
+        }
+
+        public virtual short DRAVEZA_LastTradeData()
+        {
+            if ((object)(ocx) == null)
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DRAVEZA_LastTradeData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            short retVal = ocx.DRAVEZA_LastTradeData();
+            return retVal;
+        }
+
+        public virtual short DRAVEZA_SelectApproval()
+        {
+            if ((object)(ocx) == null)
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DRAVEZA_SelectApproval", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            short retVal = ocx.DRAVEZA_SelectApproval();
+            return retVal;
+        }
+
+        public virtual short DRAVEZA_CJApproval()
+        {
+            if ((object)(ocx) == null)
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DRAVEZA_CJApproval", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            short retVal = ocx.DRAVEZA_CJApproval();
+            return retVal;
+        }
+
+        public virtual short DRAVEZA_AgentInfoSet()
+        {
+            if ((object)(ocx) == null)
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DRAVEZA_AgentInfoSet", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            short retVal = ocx.DRAVEZA_AgentInfoSet();
+            return retVal;
+        }
+
+        /// <summary>
+        /// This runs after AttachInterfaces, so ocx should already be set. The cookie links the
+        /// multicaster to the control's connection point for _DDravezaPosAgent1Events. If either step
+        /// throws, the error is swallowed and the host simply receives no events.
+        /// </summary>
+        protected override void CreateSink()
+        {
+            try
+            {
+                eventMulticaster = new AxDravezaPosAgent1EventMulticaster(this);
+                cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(ocx, eventMulticaster, typeof(DravezaPosAgent1Lib._DDravezaPosAgent1Events));
+            }
+            catch (System.Exception)
+            {
+            }
+
+        }
+
+        /// <summary>
+        /// This breaks the event connection made in CreateSink. If CreateSink failed and cookie was
+        /// never set, the resulting exception is swallowed here too, so teardown continues.
+        /// </summary>
+        protected override void DetachSink()
+        {
+            try
+            {
+                cookie.Disconnect();
+            }
+            catch (System.Exception)
+            {
+            }
+        }
+
+        /// <summary>
+        /// The raw object from GetOcx is cast to the control's interface. A failed cast is
+        /// swallowed and leaves ocx unset, so every wrapper method then throws
+        /// InvalidActiveXStateException.
+        /// </summary>
+        protected override void AttachInterfaces()
+        {
+            try
+            {
+                ocx = ((DravezaPosAgent1Lib._DDravezaPosAgent1)(GetOcx()));
+            }
+            catch (System.Exception)
+            {
+            }
+        }
+
+        /// <summary>
+        /// The multicaster calls this when the control reports an approval end. sender and e are
+        /// passed through unchanged, and nothing happens while a is null.
+        /// </summary>
+        internal void RaiseOnOnApprovalEnd(object sender, System.EventArgs e)
+        {
+            if (a != null)
+            {
+                a(sender, e);
+            }
+        }
+
+        /// <summary>
+        /// This follows the same pattern as RaiseOnOnApprovalEnd for the approval-changed
+        /// notification, and nothing happens while b is null.
+        /// </summary>
+        internal void RaiseOnOnApprovalChanged(object sender, System.EventArgs e)
+        {
+            if (b != null)
+            {
+                b(sender, e);
+            }
+        }
+    }
+
+
+    /// <summary>
+    /// ClassInterfaceType.None stops COM from generating a class interface, so the control sees
+    /// this object only through the _DDravezaPosAgent1Events interface it implements.
+    /// </summary>
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public class AxDravezaPosAgent1EventMulticaster : DravezaPosAgent1Lib._DDravezaPosAgent1Events
+    {
+
+        /// <summary>
+        /// This is set once in the constructor, and every event is forwarded to this host.
+        /// </summary>
+        private AxDravezaPosAgent1 parent;
+
+        public AxDravezaPosAgent1EventMulticaster(AxDravezaPosAgent1 parent)
+        {
+            this.parent = parent;
+        }
+
+        /// <summary>
+        /// The control's event carries no data, so a fresh empty EventArgs is built, and the host
+        /// rather than this multicaster is passed as sender.
+        /// </summary>
+        public virtual void OnApprovalEnd()
+        {
+            System.EventArgs e = new System.EventArgs();
+            parent.RaiseOnOnApprovalEnd(parent, e);
+        }
+
+        public virtual void OnApprovalChanged()
+        {
+            System.EventArgs e = new System.EventArgs();
+            parent.RaiseOnOnApprovalChanged(parent, e);
+        }
+    }
+}
