@@ -13,6 +13,31 @@ namespace AxDravezaPosAgent1Lib
     public partial class AxDravezaPosAgent1 : System.Windows.Forms.AxHost
     {
         /// <summary>
+        /// Set by AttachInterfaces; null until then, and every member checks it first.
+        /// </summary>
+        private TorleLix._DDravezaPosAgent ocx;
+
+        private AxDravezaPosAgent1EventMulticaster eventMulticaster;
+
+        private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
+
+        /// <summary>
+        /// The OnApprovalEnd handlers (a) and the OnApprovalChanged handlers (b).
+        /// </summary>
+        private System.EventHandler a;
+
+        private System.EventHandler b;
+
+        /// <summary>
+        /// AxHost creates the control from this CLSID when the handle is created.
+        /// </summary>
+        public AxDravezaPosAgent1() :
+                base("9622f94a-1d53-4355-a8a2-efbe60c7e3f1")
+        {
+            SetAboutBoxDelegate(new System.Windows.Forms.AxHost.AboutBoxDelegate(AboutBox));
+        }
+
+        /// <summary>
         /// Like every wrapper below, this throws InvalidActiveXStateException, naming the method
         /// and MethodInvoke, when ocx is null. That holds before AttachInterfaces has run or after
         /// its cast failed. Otherwise the control's status code is returned as is.
@@ -171,7 +196,7 @@ namespace AxDravezaPosAgent1Lib
             try
             {
                 eventMulticaster = new AxDravezaPosAgent1EventMulticaster(this);
-                cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(ocx, eventMulticaster, typeof(DravezaPosAgent1Lib._DDravezaPosAgent1Events));
+                cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(ocx, eventMulticaster, typeof(TorleLix._DDravezaPosAgentEvents));
             }
             catch (System.Exception)
             {
@@ -203,7 +228,7 @@ namespace AxDravezaPosAgent1Lib
         {
             try
             {
-                ocx = ((DravezaPosAgent1Lib._DDravezaPosAgent1)(GetOcx()));
+                ocx = ((TorleLix._DDravezaPosAgent)(GetOcx()));
             }
             catch (System.Exception)
             {
@@ -241,7 +266,7 @@ namespace AxDravezaPosAgent1Lib
     /// this object only through the _DDravezaPosAgent1Events interface it implements.
     /// </summary>
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    public class AxDravezaPosAgent1EventMulticaster : DravezaPosAgent1Lib._DDravezaPosAgent1Events
+    public class AxDravezaPosAgent1EventMulticaster : TorleLix._DDravezaPosAgentEvents
     {
 
         /// <summary>

@@ -238,6 +238,30 @@ namespace PrilaLix
             this.Finalize();
             GC.SuppressFinalize(this);
         }
+
+        /// <summary>
+        /// The cleanup that Dispose runs: unadvises every helper's cookie, releases the connection
+        /// point and drops the list. Like a finalizer it lets no exception out.
+        /// </summary>
+        private void Finalize()
+        {
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_DDravezaTSEvents_SinkHelper EventSinkHelper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (Exception)
+            {
+            }
+            m_ConnectionPoint = null;
+            m_aEventSinkHelpers = null;
+        }
 		
         #endregion
     }

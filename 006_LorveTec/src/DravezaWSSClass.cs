@@ -10,6 +10,29 @@ namespace LorveTec
 	using System.Runtime.CompilerServices;
     
 	/// <summary>
+	/// The coclass interface: new DravezaWSS() creates a DravezaWSSClass, whose methods and events
+	/// it carries.
+	/// </summary>
+	[ComImport, CoClass(typeof(DravezaWSSClass)), Guid("CFBA04AC-36D3-4960-B290-64C0119F902D"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	public interface DravezaWSS : _DDravezaWSS, _DDravezaWSSEvents_Event
+	{
+	}
+
+	/// <summary>
+	/// Events subscribed here are served by the event provider that ComEventInterface names, one
+	/// connection per handler.
+	/// </summary>
+	[ComEventInterface(typeof(_DDravezaWSSEvents), typeof(_DDravezaWSSEvents_EventProvider)), TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+	public interface _DDravezaWSSEvents_Event
+	{
+		event _DDravezaWSSEvents_OnMessageEventHandler OnMessage;
+
+		event _DDravezaWSSEvents_OnClientSocketClosedEventHandler OnClientSocketClosed;
+
+		event _DDravezaWSSEvents_OnClientSocketConnectedEventHandler OnClientSocketConnected;
+	}
+
+	/// <summary>
 	/// DravezaWSS Class
 	/// </summary>
 	[ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl), Guid("49543FE8-6B91-4161-A31E-DAFE225BAB0D"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces(typeof(_DDravezaWSSEvents))]
@@ -41,5 +64,11 @@ namespace LorveTec
 		[DispId(10)]
 		[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
 		public virtual extern short CloseClientSocket(int fd);
+
+		public virtual extern event _DDravezaWSSEvents_OnMessageEventHandler OnMessage;
+
+		public virtual extern event _DDravezaWSSEvents_OnClientSocketClosedEventHandler OnClientSocketClosed;
+
+		public virtual extern event _DDravezaWSSEvents_OnClientSocketConnectedEventHandler OnClientSocketConnected;
 	}
 }

@@ -122,6 +122,12 @@ namespace LorveTec
             }
         }
 
+        event _DDravezaWSSEvents_OnMessageEventHandler _DDravezaWSSEvents_Event.OnMessage
+        {
+            add { add_OnMessage(value); }
+            remove { remove_OnMessage(value); }
+        }
+
         /// <summary>
         /// Same steps as add_OnMessage, but only the closed-socket delegate is set on the new
         /// helper.
@@ -191,6 +197,12 @@ namespace LorveTec
             }
         }
 
+        event _DDravezaWSSEvents_OnClientSocketClosedEventHandler _DDravezaWSSEvents_Event.OnClientSocketClosed
+        {
+            add { add_OnClientSocketClosed(value); }
+            remove { remove_OnClientSocketClosed(value); }
+        }
+
         /// <summary>
         /// Same steps as add_OnMessage, for the connected-socket delegate.
         /// </summary>
@@ -257,6 +269,12 @@ namespace LorveTec
                 }
             }
         }
+        event _DDravezaWSSEvents_OnClientSocketConnectedEventHandler _DDravezaWSSEvents_Event.OnClientSocketConnected
+        {
+            add { add_OnClientSocketConnected(value); }
+            remove { remove_OnClientSocketConnected(value); }
+        }
+
         #endregion
       
         /// <summary>
@@ -278,6 +296,30 @@ namespace LorveTec
         {
             typeof(object).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// The cleanup that Dispose runs: unadvises every helper's cookie, releases the connection
+        /// point and drops the list. As a finalizer it lets no exception out.
+        /// </summary>
+        ~_DDravezaWSSEvents_EventProvider()
+        {
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_DDravezaWSSEvents_SinkHelper helper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (Exception)
+            {
+            }
+            m_ConnectionPoint = null;
+            m_aEventSinkHelpers = null;
         }
         #endregion
     }

@@ -104,6 +104,351 @@ namespace TorleLix
         [System.Runtime.InteropServices.DispId(238)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         short DRAVEZA_AgentInfoSet();
+
+        [System.Runtime.InteropServices.DispId(83)]
+        string outCommissionNumber { get; set; }
+
+        [System.Runtime.InteropServices.DispId(84)]
+        string outCommissionAmount { get; set; }
+
+        [System.Runtime.InteropServices.DispId(85)]
+        string outCommissionAmountMinor { get; set; }
+
+        [System.Runtime.InteropServices.DispId(86)]
+        string outServiceProvider { get; set; }
+
+        [System.Runtime.InteropServices.DispId(87)]
+        string inInvertedRate { get; set; }
+
+        [System.Runtime.InteropServices.DispId(88)]
+        string inInvertedRateMinor { get; set; }
+
+        [System.Runtime.InteropServices.DispId(89)]
+        string inLocalCode { get; set; }
+
+        [System.Runtime.InteropServices.DispId(90)]
+        string inLocalAmount { get; set; }
+
+        [System.Runtime.InteropServices.DispId(91)]
+        string inLocalAmountMinor { get; set; }
+
+        [System.Runtime.InteropServices.DispId(92)]
+        string inInvertedRateDisplayUnit { get; set; }
+
+        [System.Runtime.InteropServices.DispId(93)]
+        string inLocalCodeNumber { get; set; }
+
+        [System.Runtime.InteropServices.DispId(94)]
+        string inExchangeRate { get; set; }
+
+        [System.Runtime.InteropServices.DispId(95)]
+        string inExchangeRateMinor { get; set; }
+
+        [System.Runtime.InteropServices.DispId(96)]
+        string inMarkupPercentage { get; set; }
+
+        [System.Runtime.InteropServices.DispId(97)]
+        string inMarkupPercentageDisplayUnit { get; set; }
+
+        [System.Runtime.InteropServices.DispId(98)]
+        string inServiceProvider { get; set; }
+
+        [System.Runtime.InteropServices.DispId(99)]
+        string inDCCAuthType { get; set; }
+
+        [System.Runtime.InteropServices.DispId(101)]
+        string inTicketNumer { get; set; }
+
+        [System.Runtime.InteropServices.DispId(102)]
+        string inNetCode { get; set; }
+
+        [System.Runtime.InteropServices.DispId(103)]
+        string inSimpleFlag { get; set; }
+
+        [System.Runtime.InteropServices.DispId(104)]
+        string outCommissionRate { get; set; }
+
+        [System.Runtime.InteropServices.DispId(105)]
+        string outAccountNum { get; set; }
+
+        [System.Runtime.InteropServices.DispId(106)]
+        string outBarCodeNumber { get; set; }
+
+        [System.Runtime.InteropServices.DispId(107)]
+        string inIssuerName { get; set; }
+
+        [System.Runtime.InteropServices.DispId(108)]
+        string inAccepterName { get; set; }
+
+        [System.Runtime.InteropServices.DispId(109)]
+        string outReceiptYN { get; set; }
+
+        [System.Runtime.InteropServices.DispId(111)]
+        string inLogPath { get; set; }
+
+        [System.Runtime.InteropServices.DispId(113)]
+        string inAgentData { get; set; }
+
+        [System.Runtime.InteropServices.DispId(114)]
+        string outAgentData { get; set; }
+
+        [System.Runtime.InteropServices.DispId(117)]
+        string inUnitTimeOut { get; set; }
+
+        [System.Runtime.InteropServices.DispId(118)]
+        string inAddressNo1 { get; set; }
+
+        [System.Runtime.InteropServices.DispId(119)]
+        string inAddressNo2 { get; set; }
+
+        [System.Runtime.InteropServices.DispId(120)]
+        string inVanId { get; set; }
+
+        [System.Runtime.InteropServices.DispId(121)]
+        string inSKTGoodsCode { get; set; }
+
+        [System.Runtime.InteropServices.DispId(122)]
+        string inFallbackCode { get; set; }
+
+        [System.Runtime.InteropServices.DispId(123)]
+        string inPinBlock { get; set; }
+
+        [System.Runtime.InteropServices.DispId(124)]
+        string inTradeType { get; set; }
+
+        [System.Runtime.InteropServices.DispId(125)]
+        string outAgentCode { get; set; }
+
+        [System.Runtime.InteropServices.DispId(126)]
+        string outDCCAuthType { get; set; }
+
+        [System.Runtime.InteropServices.DispId(171)]
+        string outYearUsablePoint { get; set; }
+
+        [System.Runtime.InteropServices.DispId(172)]
+        string outEventPoint { get; set; }
+
+        [System.Runtime.InteropServices.DispId(173)]
+        string outSalesAmt { get; set; }
+
+        [System.Runtime.InteropServices.DispId(174)]
+        string outDiscountAmt { get; set; }
+
+        [System.Runtime.InteropServices.DispId(175)]
+        string outSavePoint { get; set; }
+
+        [System.Runtime.InteropServices.DispId(176)]
+        string outPaymentAmt { get; set; }
+
+        [System.Runtime.InteropServices.DispId(177)]
+        string outPointInfo { get; set; }
+
+        [System.Runtime.InteropServices.DispId(178)]
+        string inTokenYN { get; set; }
+
+        [System.Runtime.InteropServices.DispId(179)]
+        string outGreenCardPoint { get; set; }
+
+        [System.Runtime.InteropServices.DispId(180)]
+        string inPointSaveType { get; set; }
+
+        [System.Runtime.InteropServices.DispId(181)]
+        string inDepositDate { get; set; }
+
+        [System.Runtime.InteropServices.DispId(183)]
+        string inMarkupPercentagePrintYN { get; set; }
+
+        [System.Runtime.InteropServices.DispId(184)]
+        string outCardCompanyTradeNum { get; set; }
+
+        [System.Runtime.InteropServices.DispId(185)]
+        string inCancelType { get; set; }
+
+        [System.Runtime.InteropServices.DispId(186)]
+        string inPEM { get; set; }
+
+        [System.Runtime.InteropServices.DispId(187)]
+        string inTRID { get; set; }
+
+        [System.Runtime.InteropServices.DispId(188)]
+        string outPEM { get; set; }
+
+        [System.Runtime.InteropServices.DispId(189)]
+        string outTRID { get; set; }
+
+        [System.Runtime.InteropServices.DispId(190)]
+        string outMemberShipBarcode { get; set; }
+
+        [System.Runtime.InteropServices.DispId(191)]
+        string outMerchantMemberShipNo { get; set; }
+
+        [System.Runtime.InteropServices.DispId(192)]
+        string inPayType { get; set; }
+
+        [System.Runtime.InteropServices.DispId(193)]
+        string inAuthData { get; set; }
+
+        [System.Runtime.InteropServices.DispId(194)]
+        string inAuthGubun { get; set; }
+
+        [System.Runtime.InteropServices.DispId(195)]
+        string outPayType { get; set; }
+
+        [System.Runtime.InteropServices.DispId(196)]
+        string inEmvQRData { get; set; }
+
+        [System.Runtime.InteropServices.DispId(197)]
+        string inPointGubun { get; set; }
+
+        [System.Runtime.InteropServices.DispId(198)]
+        string inSelectPayYN { get; set; }
+
+        [System.Runtime.InteropServices.DispId(200)]
+        string outTradeType { get; set; }
+
+        [System.Runtime.InteropServices.DispId(201)]
+        string outTranCode { get; set; }
+
+        [System.Runtime.InteropServices.DispId(202)]
+        string inMobileData { get; set; }
+
+        [System.Runtime.InteropServices.DispId(204)]
+        string inMessageType { get; set; }
+
+        [System.Runtime.InteropServices.DispId(205)]
+        string inSpecType { get; set; }
+
+        [System.Runtime.InteropServices.DispId(206)]
+        string inReserved { get; set; }
+
+        [System.Runtime.InteropServices.DispId(207)]
+        string outAffiliateCardInfo { get; set; }
+
+        [System.Runtime.InteropServices.DispId(208)]
+        string outCustmerID { get; set; }
+
+        [System.Runtime.InteropServices.DispId(209)]
+        string outReserveInfo { get; set; }
+
+        [System.Runtime.InteropServices.DispId(210)]
+        string outUniqueNum { get; set; }
+
+        [System.Runtime.InteropServices.DispId(211)]
+        string inAffiliateCardInfo { get; set; }
+
+        [System.Runtime.InteropServices.DispId(212)]
+        string inCustmerID { get; set; }
+
+        [System.Runtime.InteropServices.DispId(213)]
+        string inReserveInfo { get; set; }
+
+        [System.Runtime.InteropServices.DispId(255)]
+        string inCIData { get; set; }
+
+        [System.Runtime.InteropServices.DispId(256)]
+        string outPayGubun { get; set; }
+
+        [System.Runtime.InteropServices.DispId(257)]
+        string outPointType { get; set; }
+
+        [System.Runtime.InteropServices.DispId(258)]
+        string inStructVer { get; set; }
+
+        [System.Runtime.InteropServices.DispId(259)]
+        string inAddInfo2 { get; set; }
+
+        [System.Runtime.InteropServices.DispId(260)]
+        string outRealCardNo { get; set; }
+
+        [System.Runtime.InteropServices.DispId(261)]
+        string inCryptogramAmt { get; set; }
+
+        [System.Runtime.InteropServices.DispId(262)]
+        string outEightCardNo { get; set; }
+
+        [System.Runtime.InteropServices.DispId(263)]
+        string inBillionYN { get; set; }
+
+        [System.Runtime.InteropServices.DispId(264)]
+        string inTranAmtNEWPOS { get; set; }
+
+        [System.Runtime.InteropServices.DispId(265)]
+        string inSvcAmtNEWPOS { get; set; }
+
+        [System.Runtime.InteropServices.DispId(266)]
+        string inVatAmtNEWPOS { get; set; }
+
+        [System.Runtime.InteropServices.DispId(267)]
+        string outTranAmtNEWPOS { get; set; }
+
+        [System.Runtime.InteropServices.DispId(268)]
+        string inBlockPin { get; set; }
+
+        [System.Runtime.InteropServices.DispId(269)]
+        string inPointWCC { get; set; }
+
+        [System.Runtime.InteropServices.DispId(270)]
+        string inPointCardNo { get; set; }
+
+        [System.Runtime.InteropServices.DispId(271)]
+        string inPointAuthNo { get; set; }
+
+        [System.Runtime.InteropServices.DispId(272)]
+        string inBusinessNo { get; set; }
+
+        [System.Runtime.InteropServices.DispId(273)]
+        string inOwnerNm { get; set; }
+
+        [System.Runtime.InteropServices.DispId(274)]
+        string inMerchantNm { get; set; }
+
+        [System.Runtime.InteropServices.DispId(275)]
+        string inMerchantAddr { get; set; }
+
+        [System.Runtime.InteropServices.DispId(276)]
+        string inMerchantTel { get; set; }
+
+        [System.Runtime.InteropServices.DispId(277)]
+        string inCatTranGubun { get; set; }
+
+        [System.Runtime.InteropServices.DispId(278)]
+        string inTranNo { get; set; }
+
+        [System.Runtime.InteropServices.DispId(279)]
+        string outPointCardNo { get; set; }
+
+        [System.Runtime.InteropServices.DispId(280)]
+        string outPointAuthNo { get; set; }
+
+        [System.Runtime.InteropServices.DispId(281)]
+        string outPointIssuerCode { get; set; }
+
+        [System.Runtime.InteropServices.DispId(282)]
+        string outPointIssuerName { get; set; }
+
+        [System.Runtime.InteropServices.DispId(283)]
+        string outNextUploadData { get; set; }
+
+        [System.Runtime.InteropServices.DispId(284)]
+        string outReplyMsg3 { get; set; }
+
+        [System.Runtime.InteropServices.DispId(285)]
+        string outReplyMsg4 { get; set; }
+
+        [System.Runtime.InteropServices.DispId(286)]
+        string outCatTranGubun { get; set; }
+
+        [System.Runtime.InteropServices.DispId(287)]
+        string outAddAmt { get; set; }
+
+        [System.Runtime.InteropServices.DispId(288)]
+        string outTaxFreeAmt { get; set; }
+
+        [System.Runtime.InteropServices.DispId(289)]
+        string outDisplayMsg { get; set; }
+
+        [System.Runtime.InteropServices.DispId(290)]
+        string outReplyMsg5 { get; set; }
     }
 
     /// <summary>
@@ -125,10 +470,25 @@ namespace TorleLix
         void OnApprovalChanged();
     }
 
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _DDravezaPosAgentEvents_OnApprovalEndEventHandler();
+
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _DDravezaPosAgentEvents_OnApprovalChangedEventHandler();
+
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed partial class _DDravezaPosAgentEvents_SinkHelper : _DDravezaPosAgentEvents
     {
+        public _DDravezaPosAgentEvents_OnApprovalEndEventHandler m_OnApprovalEndDelegate;
+
+        public _DDravezaPosAgentEvents_OnApprovalChangedEventHandler m_OnApprovalChangedDelegate;
+
+        /// <summary>
+        /// The cookie Advise returned for this helper; the provider unadvises with it.
+        /// </summary>
+        public int m_dwCookie;
+
         /// <summary>
         /// Every helper is advised on the same connection point, so each one receives both events,
         /// but a helper carries only the single delegate it was created for; the null check makes
@@ -168,6 +528,12 @@ namespace TorleLix
 
     internal sealed partial class _DDravezaPosAgentEvents_EventProvider : System.IDisposable
     {
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+
         /// <summary>
         /// Called lazily from the add methods, inside the lock, when no connection point is held;
         /// the constructor must already have set m_ConnectionPointContainer.
@@ -333,6 +699,30 @@ namespace TorleLix
             // After the explicit call above, this keeps the garbage collector from finalizing the
             // provider a second time.
             System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// The cleanup that Dispose runs: unadvises every helper's cookie, releases the connection
+        /// point and drops the list. As a finalizer it lets no exception out.
+        /// </summary>
+        ~_DDravezaPosAgentEvents_EventProvider()
+        {
+            try
+            {
+                if ((this.m_ConnectionPoint != null))
+                {
+                    foreach (_DDravezaPosAgentEvents_SinkHelper sh in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(sh.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            }
+            catch (System.Exception)
+            {
+            }
+            this.m_ConnectionPoint = null;
+            this.m_aEventSinkHelpers = null;
         }
     }
 }

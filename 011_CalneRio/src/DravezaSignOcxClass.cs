@@ -3,6 +3,50 @@ using System.Runtime.InteropServices;
 namespace CalneRio
 {
 	/// <summary>
+	/// The coclass interface: new DravezaSignOcx() creates a DravezaSignOcxClass, whose methods and
+	/// events it carries.
+	/// </summary>
+	[global::System.Runtime.InteropServices.ComImport]
+	[global::System.Runtime.InteropServices.CoClass(typeof(DravezaSignOcxClass))]
+	[global::System.Runtime.InteropServices.Guid("2937EF2A-4A88-417B-B0DE-DFA993F254A2")]
+	[global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+	public interface DravezaSignOcx : _DDravezaSignOcx, _DDravezaSignOcxEvents_Event
+	{
+	}
+
+	/// <summary>
+	/// Events subscribed here are served by the event provider that ComEventInterface names, one
+	/// connection per handler.
+	/// </summary>
+	[global::System.Runtime.InteropServices.ComEventInterface(typeof(_DDravezaSignOcxEvents), typeof(_DDravezaSignOcxEvents_EventProvider))]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+	[global::System.Runtime.InteropServices.ComVisible(false)]
+	public interface _DDravezaSignOcxEvents_Event
+	{
+		event _DDravezaSignOcxEvents_OnSignEndEventHandler OnSignEnd;
+
+		event _DDravezaSignOcxEvents_OnPadErrorEventHandler OnPadError;
+
+		event _DDravezaSignOcxEvents_OnCustInfoEndEventHandler OnCustInfoEnd;
+
+		event _DDravezaSignOcxEvents_OnPinEndEventHandler OnPinEnd;
+
+		event _DDravezaSignOcxEvents_OnSignCancelEventHandler OnSignCancel;
+
+		event _DDravezaSignOcxEvents_OnInputDataErrorEventHandler OnInputDataError;
+
+		event _DDravezaSignOcxEvents_OnDCCEndEventHandler OnDCCEnd;
+
+		event _DDravezaSignOcxEvents_OnAccountEndEventHandler OnAccountEnd;
+
+		event _DDravezaSignOcxEvents_OnSamsungPayEndEventHandler OnSamsungPayEnd;
+
+		event _DDravezaSignOcxEvents_OnSerialEndEventHandler OnSerialEnd;
+
+		event _DDravezaSignOcxEvents_OnNpgBarCodeEndEventHandler OnNpgBarCodeEnd;
+	}
+
+	/// <summary>
 	/// COM class wrapper for the pad control. Each extern member is dispatched by DispId to the
 	/// registered control, so the DispIds here must match those in _DDravezaSignOcx exactly. A
 	/// mismatch calls the wrong method and raises no error at compile time.
@@ -145,5 +189,27 @@ namespace CalneRio
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
 		[global::System.Runtime.InteropServices.DispId(32)]
 		public virtual extern short DravezaGetPin_DisplayTwelve([In][MarshalAs(UnmanagedType.BStr)] string strCardNo, [In][MarshalAs(UnmanagedType.BStr)] string strAmount, [In][MarshalAs(UnmanagedType.BStr)] string strWorkingKey);
+
+		public virtual extern event _DDravezaSignOcxEvents_OnSignEndEventHandler OnSignEnd;
+
+		public virtual extern event _DDravezaSignOcxEvents_OnPadErrorEventHandler OnPadError;
+
+		public virtual extern event _DDravezaSignOcxEvents_OnCustInfoEndEventHandler OnCustInfoEnd;
+
+		public virtual extern event _DDravezaSignOcxEvents_OnPinEndEventHandler OnPinEnd;
+
+		public virtual extern event _DDravezaSignOcxEvents_OnSignCancelEventHandler OnSignCancel;
+
+		public virtual extern event _DDravezaSignOcxEvents_OnInputDataErrorEventHandler OnInputDataError;
+
+		public virtual extern event _DDravezaSignOcxEvents_OnDCCEndEventHandler OnDCCEnd;
+
+		public virtual extern event _DDravezaSignOcxEvents_OnAccountEndEventHandler OnAccountEnd;
+
+		public virtual extern event _DDravezaSignOcxEvents_OnSamsungPayEndEventHandler OnSamsungPayEnd;
+
+		public virtual extern event _DDravezaSignOcxEvents_OnSerialEndEventHandler OnSerialEnd;
+
+		public virtual extern event _DDravezaSignOcxEvents_OnNpgBarCodeEndEventHandler OnNpgBarCodeEnd;
 	}
 }

@@ -772,6 +772,61 @@ namespace CalneRio {
             }
         }
         
+        event _DDravezaSignOcxEvents_OnSignEndEventHandler _DDravezaSignOcxEvents_Event.OnSignEnd {
+            add { this.add_OnSignEnd(value); }
+            remove { this.remove_OnSignEnd(value); }
+        }
+        
+        event _DDravezaSignOcxEvents_OnPadErrorEventHandler _DDravezaSignOcxEvents_Event.OnPadError {
+            add { this.add_OnPadError(value); }
+            remove { this.remove_OnPadError(value); }
+        }
+        
+        event _DDravezaSignOcxEvents_OnCustInfoEndEventHandler _DDravezaSignOcxEvents_Event.OnCustInfoEnd {
+            add { this.add_OnCustInfoEnd(value); }
+            remove { this.remove_OnCustInfoEnd(value); }
+        }
+        
+        event _DDravezaSignOcxEvents_OnPinEndEventHandler _DDravezaSignOcxEvents_Event.OnPinEnd {
+            add { this.add_OnPinEnd(value); }
+            remove { this.remove_OnPinEnd(value); }
+        }
+        
+        event _DDravezaSignOcxEvents_OnSignCancelEventHandler _DDravezaSignOcxEvents_Event.OnSignCancel {
+            add { this.add_OnSignCancel(value); }
+            remove { this.remove_OnSignCancel(value); }
+        }
+        
+        event _DDravezaSignOcxEvents_OnInputDataErrorEventHandler _DDravezaSignOcxEvents_Event.OnInputDataError {
+            add { this.add_OnInputDataError(value); }
+            remove { this.remove_OnInputDataError(value); }
+        }
+        
+        event _DDravezaSignOcxEvents_OnDCCEndEventHandler _DDravezaSignOcxEvents_Event.OnDCCEnd {
+            add { this.add_OnDCCEnd(value); }
+            remove { this.remove_OnDCCEnd(value); }
+        }
+        
+        event _DDravezaSignOcxEvents_OnAccountEndEventHandler _DDravezaSignOcxEvents_Event.OnAccountEnd {
+            add { this.add_OnAccountEnd(value); }
+            remove { this.remove_OnAccountEnd(value); }
+        }
+        
+        event _DDravezaSignOcxEvents_OnSamsungPayEndEventHandler _DDravezaSignOcxEvents_Event.OnSamsungPayEnd {
+            add { this.add_OnSamsungPayEnd(value); }
+            remove { this.remove_OnSamsungPayEnd(value); }
+        }
+        
+        event _DDravezaSignOcxEvents_OnSerialEndEventHandler _DDravezaSignOcxEvents_Event.OnSerialEnd {
+            add { this.add_OnSerialEnd(value); }
+            remove { this.remove_OnSerialEnd(value); }
+        }
+        
+        event _DDravezaSignOcxEvents_OnNpgBarCodeEndEventHandler _DDravezaSignOcxEvents_Event.OnNpgBarCodeEnd {
+            add { this.add_OnNpgBarCodeEnd(value); }
+            remove { this.remove_OnNpgBarCodeEnd(value); }
+        }
+        
         /// <summary>
         /// Only stores the container. Nothing is looked up or advised until the first add, so
         /// creating a provider has no effect on the control. The cast throws InvalidCastException
@@ -788,6 +843,26 @@ namespace CalneRio {
             // Finalize has already run on the previous line, so GC.SuppressFinalize keeps the
             // runtime from running it again at collection time.
             GC.SuppressFinalize(this);
+        }
+        
+        /// <summary>
+        /// The cleanup that Dispose runs: unadvises every sink's cookie, releases the connection
+        /// point and drops the list. Like a finalizer it lets no exception out.
+        /// </summary>
+        private void Finalize()
+        {
+            try {
+                if ((m_ConnectionPoint != null)) {
+                    foreach (_DDravezaSignOcxEvents_SinkHelper tmpSinkHelper in m_aEventSinkHelpers) {
+                        this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (Exception) {
+            }
+            this.m_ConnectionPoint = null;
+            m_aEventSinkHelpers = null;
         }
     }
 }
