@@ -43,7 +43,7 @@ namespace Tests
             foreach (MethodInfo fired in source.GetMethods())
             {
                 log.Clear();
-                object[] args = Host.EventArgs(fired);
+                object[] args = Host.FiredValues(fired);
                 device.Fire(source, fired.Name, args);
                 Assert.Equal(new[] { fired.Name + string.Concat(args) }, log);
             }
@@ -101,7 +101,7 @@ namespace Tests
                 e.AddEventHandler(control, twice);
                 e.AddEventHandler(control, twice);
                 e.AddEventHandler(control, other);
-                object[] args = Host.EventArgs(source.GetMethod(e.Name));
+                object[] args = Host.FiredValues(source.GetMethod(e.Name));
                 string values = string.Concat(args);
 
                 e.RemoveEventHandler(control, twice);

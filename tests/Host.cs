@@ -110,7 +110,7 @@ namespace Tests
         /// <summary>
         /// The arguments an event is fired with, each its own value.
         /// </summary>
-        public static object[] EventArgs(MethodInfo e)
+        public static object[] FiredValues(MethodInfo e)
         {
             return e.GetParameters().Select((p, i) => Value(p.ParameterType, i + 1)).ToArray();
         }
