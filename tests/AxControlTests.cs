@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using AxAgent = AxDravezaPosAgent1Lib.AxDravezaPosAgent1;
 using Stubs;
@@ -96,17 +95,16 @@ namespace Tests
         public void MembersUsedBeforeAttachingThrowNamingMemberAndAccess()
         {
             Type[] wrappers = { typeof(AxAgent), typeof(AxTorleLix.AxDravezaPosAgent), typeof(AxGarnoVex.AxDravezaSCROcx), typeof(AxPelviVo.AxDravezaTITOcx), typeof(AxTaldaRa.AxEvleDorOcx) };
-            BindingFlags declared = BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly;
             foreach (Type type in wrappers)
             {
                 using (AxHost wrapper = (AxHost)Activator.CreateInstance(type))
                 {
-                    foreach (PropertyInfo field in type.GetProperties(declared).Where(p => p.IsDefined(typeof(DispIdAttribute))))
+                    foreach (PropertyInfo field in Host.Fields(type))
                     {
                         Expect(field.Name, AxHost.ActiveXInvokeKind.PropertyGet, () => field.GetValue(wrapper));
                         Expect(field.Name, AxHost.ActiveXInvokeKind.PropertySet, () => field.SetValue(wrapper, Host.Value(field.PropertyType, 1)));
                     }
-                    foreach (MethodInfo command in type.GetMethods(declared).Where(m => !m.IsSpecialName))
+                    foreach (MethodInfo command in Host.Commands(type))
                     {
                         object[] args = command.GetParameters().Select(p => Host.Value(p.ParameterType, 1)).ToArray();
                         Expect(command.Name, AxHost.ActiveXInvokeKind.MethodInvoke, () => command.Invoke(wrapper, args));

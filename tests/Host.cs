@@ -20,6 +20,22 @@ namespace Tests
     {
         private const BindingFlags Declared = BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly;
 
+        /// <summary>
+        /// A wrapper's fields: the properties it declares with a DispId.
+        /// </summary>
+        public static IEnumerable<PropertyInfo> Fields(Type wrapper)
+        {
+            return wrapper.GetProperties(Declared).Where(p => p.IsDefined(typeof(DispIdAttribute)));
+        }
+
+        /// <summary>
+        /// A wrapper's commands: the public methods it declares, less event accessors.
+        /// </summary>
+        public static IEnumerable<MethodInfo> Commands(Type wrapper)
+        {
+            return wrapper.GetMethods(Declared).Where(m => !m.IsSpecialName);
+        }
+
         public static object Value(Type type, int n)
         {
             return type == typeof(string) ? "v" + n : Convert.ChangeType(n, type);
@@ -33,7 +49,7 @@ namespace Tests
         public static int SweepFields(object wrapper, DeviceStandIn device)
         {
             int n = 0;
-            foreach (PropertyInfo field in wrapper.GetType().GetProperties(Declared).Where(p => p.IsDefined(typeof(DispIdAttribute))))
+            foreach (PropertyInfo field in Fields(wrapper.GetType()))
             {
                 n++;
                 object sent = Value(field.PropertyType, n);
@@ -54,7 +70,7 @@ namespace Tests
         public static int SweepCommands(object wrapper, DeviceStandIn device)
         {
             int n = 0;
-            foreach (MethodInfo command in wrapper.GetType().GetMethods(Declared).Where(m => !m.IsSpecialName))
+            foreach (MethodInfo command in Commands(wrapper.GetType()))
             {
                 n++;
                 object[] args = command.GetParameters().Select((p, i) => Value(p.ParameterType, 100 * n + i)).ToArray();
