@@ -617,15 +617,15 @@ namespace TaldaRa {
         public void Dispose() {
             // Cleanup runs here first. SuppressFinalize then keeps the garbage collector from
             // running it a second time.
-            Finalize();
+            typeof(System.Object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
 
         /// <summary>
         /// The cleanup that Dispose runs: unadvises every helper's cookie, releases the connection
-        /// point and drops the list. Like a finalizer it lets no exception out.
+        /// point and drops the list. As a finalizer it lets no exception out.
         /// </summary>
-        private void Finalize() {
+        ~_DEvleDorOcxEvents_EventProvider() {
             try {
                 if ((m_ConnectionPoint != null)) {
                     foreach (_DEvleDorOcxEvents_SinkHelper sh in m_aEventSinkHelpers) {

@@ -233,17 +233,17 @@ namespace PrilaLix
 
         public void Dispose()
         {
-            // Calls Finalize directly, then SuppressFinalize stops the garbage collector from
-            // calling it again.
-            this.Finalize();
+            // Calls Finalize through reflection, then SuppressFinalize stops the garbage
+            // collector from calling it again.
+            typeof(System.Object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
 
         /// <summary>
         /// The cleanup that Dispose runs: unadvises every helper's cookie, releases the connection
-        /// point and drops the list. Like a finalizer it lets no exception out.
+        /// point and drops the list. As a finalizer it lets no exception out.
         /// </summary>
-        private void Finalize()
+        ~_DDravezaTSEvents_EventProvider()
         {
             try
             {

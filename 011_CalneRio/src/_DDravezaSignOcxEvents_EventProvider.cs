@@ -839,7 +839,7 @@ namespace CalneRio {
         
         public void Dispose()
         {
-            this.Finalize();
+            typeof(System.Object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             // Finalize has already run on the previous line, so GC.SuppressFinalize keeps the
             // runtime from running it again at collection time.
             GC.SuppressFinalize(this);
@@ -847,9 +847,9 @@ namespace CalneRio {
         
         /// <summary>
         /// The cleanup that Dispose runs: unadvises every sink's cookie, releases the connection
-        /// point and drops the list. Like a finalizer it lets no exception out.
+        /// point and drops the list. As a finalizer it lets no exception out.
         /// </summary>
-        private void Finalize()
+        ~_DDravezaSignOcxEvents_EventProvider()
         {
             try {
                 if ((m_ConnectionPoint != null)) {
