@@ -581,8 +581,8 @@ namespace AxDravezaPosAgent1Lib
         }
 
         /// <summary>
-        /// Raised after an approval finishes. Subscribers are stored in field a, and this event has
-        /// no field of its own.
+        /// Raised after an approval finishes. Subscribers are stored in field approvalEndHandlers,
+        /// and this event has no field of its own.
         /// </summary>
         public event EventHandler OnApprovalEnd
         {
@@ -590,20 +590,20 @@ namespace AxDravezaPosAgent1Lib
             {
                 EventHandler handler;
                 // Lock-free subscribe: take a snapshot, build the combined delegate, and publish
-                // it only if a still holds the snapshot. Otherwise retry with the value another
-                // thread stored, so that no concurrent add or remove is lost.
-                EventHandler onApprovalEndEvent = this.a;
+                // it only if the field still holds the snapshot. Otherwise retry with the value
+                // another thread stored, so that no concurrent add or remove is lost.
+                EventHandler onApprovalEndEvent = this.approvalEndHandlers;
                 do
                 {
                     handler = onApprovalEndEvent;
                     // Delegate.Combine returns a new delegate and never changes the snapshot. A
                     // null snapshot gives back value alone, so the first subscriber needs no
                     // special case.
-                    EventHandler handler3 = (EventHandler)Delegate.Combine(handler, value);
-                    // CompareExchange returns what a held before the swap. The swap took effect
-                    // only when that equals the snapshot, and the loop ends on exactly that
+                    EventHandler updated = (EventHandler)Delegate.Combine(handler, value);
+                    // CompareExchange returns what the field held before the swap. The swap took
+                    // effect only when that equals the snapshot, and the loop ends on exactly that
                     // condition.
-                    onApprovalEndEvent = Interlocked.CompareExchange<EventHandler>(ref this.a, handler3, handler);
+                    onApprovalEndEvent = Interlocked.CompareExchange<EventHandler>(ref this.approvalEndHandlers, updated, handler);
                 }
                 while (onApprovalEndEvent != handler);
             }
@@ -612,53 +612,53 @@ namespace AxDravezaPosAgent1Lib
                 EventHandler handler;
                 // Same retry loop as add. A concurrent add or remove between the read and the swap
                 // makes the comparison fail, and the removal is redone against the newer list.
-                EventHandler onApprovalEndEvent = this.a;
+                EventHandler onApprovalEndEvent = this.approvalEndHandlers;
                 do
                 {
                     handler = onApprovalEndEvent;
                     // Delegate.Remove takes out the last matching entry. If value was never added,
                     // the list comes back unchanged. Removing the only entry yields null, which
                     // leaves the event empty.
-                    EventHandler handler3 = (EventHandler)Delegate.Remove(handler, value);
-                    onApprovalEndEvent = Interlocked.CompareExchange<EventHandler>(ref this.a, handler3, handler);
+                    EventHandler updated = (EventHandler)Delegate.Remove(handler, value);
+                    onApprovalEndEvent = Interlocked.CompareExchange<EventHandler>(ref this.approvalEndHandlers, updated, handler);
                 }
                 while (onApprovalEndEvent != handler);
             }
         }
 
         /// <summary>
-        /// Raised when an approval changes. Subscribers live in field b and follow the same
-        /// lock-free rules as OnApprovalEnd, but the two lists are kept apart.
+        /// Raised when an approval changes. Subscribers live in field approvalChangedHandlers and
+        /// follow the same lock-free rules as OnApprovalEnd, but the two lists are kept apart.
         /// </summary>
         public event EventHandler OnApprovalChanged
         {
             add
             {
                 EventHandler handler;
-                // Read b once so that every loop pass compares against one consistent snapshot,
-                // even if b changes between passes.
-                EventHandler onApprovalChangedEvent = this.b;
+                // Read the field once so that every loop pass compares against one consistent
+                // snapshot, even if the field changes between passes.
+                EventHandler onApprovalChangedEvent = this.approvalChangedHandlers;
                 do
                 {
                     handler = onApprovalChangedEvent;
-                    EventHandler handler3 = (EventHandler)Delegate.Combine(handler, value);
-                    // The retry continues until no other thread has replaced b between the
+                    EventHandler updated = (EventHandler)Delegate.Combine(handler, value);
+                    // The retry continues until no other thread has replaced the field between the
                     // snapshot and the swap.
-                    onApprovalChangedEvent = Interlocked.CompareExchange<EventHandler>(ref this.b, handler3, handler);
+                    onApprovalChangedEvent = Interlocked.CompareExchange<EventHandler>(ref this.approvalChangedHandlers, updated, handler);
                 }
                 while (onApprovalChangedEvent != handler);
             }
             remove
             {
                 EventHandler handler;
-                // Mirrors add on field b. Removal leaves the list unchanged if the handler is
-                // absent.
-                EventHandler onApprovalChangedEvent = this.b;
+                // Mirrors add on approvalChangedHandlers. Removal leaves the list unchanged if the
+                // handler is absent.
+                EventHandler onApprovalChangedEvent = this.approvalChangedHandlers;
                 do
                 {
                     handler = onApprovalChangedEvent;
-                    EventHandler handler3 = (EventHandler)Delegate.Remove(handler, value);
-                    onApprovalChangedEvent = Interlocked.CompareExchange<EventHandler>(ref this.b, handler3, handler);
+                    EventHandler updated = (EventHandler)Delegate.Remove(handler, value);
+                    onApprovalChangedEvent = Interlocked.CompareExchange<EventHandler>(ref this.approvalChangedHandlers, updated, handler);
                 }
                 while (onApprovalChangedEvent != handler);
             }

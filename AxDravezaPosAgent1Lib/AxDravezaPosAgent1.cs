@@ -22,11 +22,11 @@ namespace AxDravezaPosAgent1Lib
         private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
 
         /// <summary>
-        /// The OnApprovalEnd handlers (a) and the OnApprovalChanged handlers (b).
+        /// The OnApprovalEnd handlers and the OnApprovalChanged handlers.
         /// </summary>
-        private System.EventHandler a;
+        private System.EventHandler approvalEndHandlers;
 
-        private System.EventHandler b;
+        private System.EventHandler approvalChangedHandlers;
 
         /// <summary>
         /// AxHost creates the control from this CLSID when the handle is created.
@@ -188,7 +188,7 @@ namespace AxDravezaPosAgent1Lib
 
         /// <summary>
         /// This runs after AttachInterfaces, so ocx should already be set. The cookie links the
-        /// multicaster to the control's connection point for _DDravezaPosAgent1Events. If either step
+        /// multicaster to the control's connection point for _DDravezaPosAgentEvents. If either step
         /// throws, the error is swallowed and the host simply receives no events.
         /// </summary>
         protected override void CreateSink()
@@ -237,25 +237,25 @@ namespace AxDravezaPosAgent1Lib
 
         /// <summary>
         /// The multicaster calls this when the control reports an approval end. sender and e are
-        /// passed through unchanged, and nothing happens while a is null.
+        /// passed through unchanged, and nothing happens while approvalEndHandlers is null.
         /// </summary>
         internal void RaiseOnOnApprovalEnd(object sender, System.EventArgs e)
         {
-            if (a != null)
+            if (approvalEndHandlers != null)
             {
-                a(sender, e);
+                approvalEndHandlers(sender, e);
             }
         }
 
         /// <summary>
         /// This follows the same pattern as RaiseOnOnApprovalEnd for the approval-changed
-        /// notification, and nothing happens while b is null.
+        /// notification, and nothing happens while approvalChangedHandlers is null.
         /// </summary>
         internal void RaiseOnOnApprovalChanged(object sender, System.EventArgs e)
         {
-            if (b != null)
+            if (approvalChangedHandlers != null)
             {
-                b(sender, e);
+                approvalChangedHandlers(sender, e);
             }
         }
     }
@@ -263,7 +263,7 @@ namespace AxDravezaPosAgent1Lib
 
     /// <summary>
     /// ClassInterfaceType.None stops COM from generating a class interface, so the control sees
-    /// this object only through the _DDravezaPosAgent1Events interface it implements.
+    /// this object only through the _DDravezaPosAgentEvents interface it implements.
     /// </summary>
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class AxDravezaPosAgent1EventMulticaster : TorleLix._DDravezaPosAgentEvents

@@ -13,9 +13,9 @@ namespace AxTorleLix
 
         private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
 
-        private System.EventHandler a;
+        private System.EventHandler approvalEndHandlers;
 
-        private System.EventHandler b;
+        private System.EventHandler approvalChangedHandlers;
 
         public AxDravezaPosAgent() :
                 base("9622f94a-1d53-4355-a8a2-efbe60c7e3f1")
@@ -24,14 +24,14 @@ namespace AxTorleLix
 
         public event System.EventHandler OnApprovalEnd
         {
-            add { this.a += value; }
-            remove { this.a -= value; }
+            add { this.approvalEndHandlers += value; }
+            remove { this.approvalEndHandlers -= value; }
         }
 
         public event System.EventHandler OnApprovalChanged
         {
-            add { this.b += value; }
-            remove { this.b -= value; }
+            add { this.approvalChangedHandlers += value; }
+            remove { this.approvalChangedHandlers -= value; }
         }
     }
 }

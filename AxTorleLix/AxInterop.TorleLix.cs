@@ -210,9 +210,9 @@ namespace AxTorleLix
         /// </summary>
         internal void RaiseOnOnApprovalEnd(object sender, System.EventArgs e)
         {
-            if ((this.a != null))
+            if ((this.approvalEndHandlers != null))
             {
-                this.a(sender, e);
+                this.approvalEndHandlers(sender, e);
             }
         }
         
@@ -222,9 +222,9 @@ namespace AxTorleLix
         /// </summary>
         internal void RaiseOnOnApprovalChanged(object sender, System.EventArgs e)
         {
-            if ((this.b != null))
+            if ((this.approvalChangedHandlers != null))
             {
-                this.b(sender, e);
+                this.approvalChangedHandlers(sender, e);
             }
         }
     }

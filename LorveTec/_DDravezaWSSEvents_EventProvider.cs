@@ -75,7 +75,7 @@ namespace LorveTec
             }
         }
 
-        public void remove_OnMessage(_DDravezaWSSEvents_OnMessageEventHandler NewDelegate)
+        public void remove_OnMessage(_DDravezaWSSEvents_OnMessageEventHandler handler)
         {
             lock (this)
             {
@@ -94,7 +94,7 @@ namespace LorveTec
                         // Delegate equality matches the same target and method, so a handler added
                         // twice has two helpers and each remove_ call unadvises only the first
                         // match; a delegate that was never added leaves everything unchanged.
-                        if (helper.m_OnMessageDelegate != null && helper.m_OnMessageDelegate.Equals(NewDelegate))
+                        if (helper.m_OnMessageDelegate != null && helper.m_OnMessageDelegate.Equals(handler))
                         {
                             // Remove the helper from the list.
                             m_aEventSinkHelpers.RemoveAt(index);
@@ -159,7 +159,7 @@ namespace LorveTec
         /// Same search as remove_OnMessage, matching only on the closed-socket delegate field;
         /// helpers created for other events are skipped because that field is null in them.
         /// </summary>
-        public void remove_OnClientSocketClosed(_DDravezaWSSEvents_OnClientSocketClosedEventHandler NewDelegate)
+        public void remove_OnClientSocketClosed(_DDravezaWSSEvents_OnClientSocketClosedEventHandler handler)
         {
             lock (this)
             {
@@ -171,7 +171,7 @@ namespace LorveTec
                     {
                         _DDravezaWSSEvents_SinkHelper helper = (_DDravezaWSSEvents_SinkHelper)m_aEventSinkHelpers[index];
 
-                        if (helper.m_OnClientSocketClosedDelegate != null && helper.m_OnClientSocketClosedDelegate.Equals(NewDelegate))
+                        if (helper.m_OnClientSocketClosedDelegate != null && helper.m_OnClientSocketClosedDelegate.Equals(handler))
                         {
                             // Remove the helper from the list.
                             m_aEventSinkHelpers.RemoveAt(index);
@@ -232,7 +232,7 @@ namespace LorveTec
         /// <summary>
         /// Same search as remove_OnMessage, matching on the connected-socket delegate field.
         /// </summary>
-        public void remove_OnClientSocketConnected(_DDravezaWSSEvents_OnClientSocketConnectedEventHandler NewDelegate)
+        public void remove_OnClientSocketConnected(_DDravezaWSSEvents_OnClientSocketConnectedEventHandler handler)
         {
             lock (this)
             {
@@ -244,7 +244,7 @@ namespace LorveTec
                     {
                         _DDravezaWSSEvents_SinkHelper helper = (_DDravezaWSSEvents_SinkHelper)m_aEventSinkHelpers[index];
 
-                        if (helper.m_OnClientSocketConnectedDelegate != null && helper.m_OnClientSocketConnectedDelegate.Equals(NewDelegate))
+                        if (helper.m_OnClientSocketConnectedDelegate != null && helper.m_OnClientSocketConnectedDelegate.Equals(handler))
                         {
                             // Remove the helper from the list.
                             m_aEventSinkHelpers.RemoveAt(index);

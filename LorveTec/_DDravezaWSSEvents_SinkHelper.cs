@@ -25,21 +25,21 @@ namespace LorveTec
         public int m_dwCookie;
         #region _DDravezaWSSEvents Members
 
-        public void OnMessage(int a, string b, int c)
+        public void OnMessage(int fd, string message, int messageLen)
         {
-            if (m_OnMessageDelegate != null) m_OnMessageDelegate(a, b, c);
+            if (m_OnMessageDelegate != null) m_OnMessageDelegate(fd, message, messageLen);
         }
 
-        public void OnClientSocketClosed(int a)
+        public void OnClientSocketClosed(int fd)
         {
             if (m_OnClientSocketClosedDelegate != null)
-                m_OnClientSocketClosedDelegate(a);
+                m_OnClientSocketClosedDelegate(fd);
         }
 
-        public void OnClientSocketConnected(int a)
+        public void OnClientSocketConnected(int fd)
         {
             if (m_OnClientSocketConnectedDelegate != null)
-                m_OnClientSocketConnectedDelegate(a);
+                m_OnClientSocketConnectedDelegate(fd);
         }
 
         #endregion
