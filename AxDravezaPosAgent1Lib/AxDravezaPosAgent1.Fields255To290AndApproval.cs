@@ -683,8 +683,7 @@ namespace AxDravezaPosAgent1Lib
             if (ocx == null) throw new InvalidActiveXStateException("Init", ActiveXInvokeKind.MethodInvoke);
             // No exception is thrown for a non-success status. Only a missing control raises an
             // error here.
-            short result = ocx.Init();
-            return result;
+            return ocx.Init();
         }
 
         /// <summary>
@@ -696,8 +695,7 @@ namespace AxDravezaPosAgent1Lib
             if (ocx == null) throw new InvalidActiveXStateException("DRAVEZA_Approval", ActiveXInvokeKind.MethodInvoke);
             // The status code is passed through without change. Its meaning is defined by the
             // control, not by this class.
-            short result = ocx.DRAVEZA_Approval();
-            return result;
+            return ocx.DRAVEZA_Approval();
         }
 
         /// <summary>
@@ -707,8 +705,7 @@ namespace AxDravezaPosAgent1Lib
         public virtual short DRAVEZA_Approval_Event()
         {
             if (ocx == null) throw new InvalidActiveXStateException("DRAVEZA_Approval_Event", ActiveXInvokeKind.MethodInvoke);
-            short result = ocx.DRAVEZA_Approval_Event();
-            return result;
+            return ocx.DRAVEZA_Approval_Event();
         }
     }
 }

@@ -44,72 +44,65 @@ namespace AxDravezaPosAgent1Lib
         /// </summary>
         public virtual short DRAVEZA_SSGPay()
         {
-            if ((object)(ocx) == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DRAVEZA_SSGPay", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = ocx.DRAVEZA_SSGPay();
-            return retVal;
+            return ocx.DRAVEZA_SSGPay();
         }
 
         public virtual short DRAVEZA_CashIC()
         {
-            if ((object)(ocx) == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DRAVEZA_CashIC", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = ocx.DRAVEZA_CashIC();
-            return retVal;
+            return ocx.DRAVEZA_CashIC();
         }
 
         public virtual short SetLogPath()
         {
-            if ((object)(ocx) == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetLogPath", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = ocx.SetLogPath();
-            return retVal;
+            return ocx.SetLogPath();
         }
 
         public virtual short Agent_Exit()
         {
-            if ((object)(ocx) == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Agent_Exit", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = ocx.Agent_Exit();
-            return retVal;
+            return ocx.Agent_Exit();
         }
 
         public virtual short DRAVEZA_Agent_Stop()
         {
-            if ((object)(ocx) == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DRAVEZA_Agent_Stop", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = ocx.DRAVEZA_Agent_Stop();
-            return retVal;
+            return ocx.DRAVEZA_Agent_Stop();
         }
 
         public virtual short DRAVEZA_Approval_Unit()
         {
-            if ((object)(ocx) == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DRAVEZA_Approval_Unit", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = ocx.DRAVEZA_Approval_Unit();
-            return retVal;
+            return ocx.DRAVEZA_Approval_Unit();
         }
 
         public virtual short DRAVEZA_ICApproval()
         {
-            if ((object)(ocx) == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DRAVEZA_ICApproval", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = ocx.DRAVEZA_ICApproval();
-            return retVal;
+            return ocx.DRAVEZA_ICApproval();
         }
 
         /// <summary>
@@ -118,72 +111,65 @@ namespace AxDravezaPosAgent1Lib
         /// </summary>
         public virtual short DRAVEZA_FileDelete(string inFilePath)
         {
-            if ((object)(ocx) == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DRAVEZA_FileDelete", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = ocx.DRAVEZA_FileDelete(inFilePath);
-            return retVal;
+            return ocx.DRAVEZA_FileDelete(inFilePath);
         }
 
         public virtual short SetInfoPath()
         {
-            if ((object)(ocx) == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetInfoPath", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = ocx.SetInfoPath();
-            return retVal;
+            return ocx.SetInfoPath();
         }
 
         public virtual short Multivan_Approval()
         {
-            if ((object)(ocx) == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Multivan_Approval", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = ocx.Multivan_Approval();
-            return retVal;
+            return ocx.Multivan_Approval();
         }
 
         public virtual short DRAVEZA_LastTradeData()
         {
-            if ((object)(ocx) == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DRAVEZA_LastTradeData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = ocx.DRAVEZA_LastTradeData();
-            return retVal;
+            return ocx.DRAVEZA_LastTradeData();
         }
 
         public virtual short DRAVEZA_SelectApproval()
         {
-            if ((object)(ocx) == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DRAVEZA_SelectApproval", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = ocx.DRAVEZA_SelectApproval();
-            return retVal;
+            return ocx.DRAVEZA_SelectApproval();
         }
 
         public virtual short DRAVEZA_CJApproval()
         {
-            if ((object)(ocx) == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DRAVEZA_CJApproval", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = ocx.DRAVEZA_CJApproval();
-            return retVal;
+            return ocx.DRAVEZA_CJApproval();
         }
 
         public virtual short DRAVEZA_AgentInfoSet()
         {
-            if ((object)(ocx) == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DRAVEZA_AgentInfoSet", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = ocx.DRAVEZA_AgentInfoSet();
-            return retVal;
+            return ocx.DRAVEZA_AgentInfoSet();
         }
 
         /// <summary>
@@ -285,14 +271,12 @@ namespace AxDravezaPosAgent1Lib
         /// </summary>
         public virtual void OnApprovalEnd()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnApprovalEnd(parent, e);
+            parent.RaiseOnOnApprovalEnd(parent, new System.EventArgs());
         }
 
         public virtual void OnApprovalChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnApprovalChanged(parent, e);
+            parent.RaiseOnOnApprovalChanged(parent, new System.EventArgs());
         }
     }
 }

@@ -113,56 +113,47 @@ namespace AxGarnoVex
         /// </summary>
         public virtual short CJ_GetKeyInformation()
         {
-            short num2;
             try
             {
                 if (this.ocx == null)
                 {
                     throw new InvalidActiveXStateException("CJ_GetKeyInformation", ActiveXInvokeKind.MethodInvoke);
                 }
-                short num = this.ocx.CJ_GetKeyInformation();
-                num2 = num;
+                return this.ocx.CJ_GetKeyInformation();
             }
             finally
             {
             }
-            return num2;
         }
 
         public virtual short CJ_KeyDownload()
         {
-            short num2;
             try
             {
                 if (this.ocx == null)
                 {
                     throw new InvalidActiveXStateException("CJ_KeyDownload", ActiveXInvokeKind.MethodInvoke);
                 }
-                short num = this.ocx.CJ_KeyDownload();
-                num2 = num;
+                return this.ocx.CJ_KeyDownload();
             }
             finally
             {
             }
-            return num2;
         }
 
         public virtual short CJ_TokenDownload()
         {
-            short num2;
             try
             {
                 if (this.ocx == null)
                 {
                     throw new InvalidActiveXStateException("CJ_TokenDownload", ActiveXInvokeKind.MethodInvoke);
                 }
-                short num = this.ocx.CJ_TokenDownload();
-                num2 = num;
+                return this.ocx.CJ_TokenDownload();
             }
             finally
             {
             }
-            return num2;
         }
 
         /// <summary>
@@ -171,20 +162,17 @@ namespace AxGarnoVex
         /// </summary>
         public virtual string GF_SCRDecOT(string strOTK, string strEncryptData)
         {
-            string str2;
             try
             {
                 if (this.ocx == null)
                 {
                     throw new InvalidActiveXStateException("GF_SCRDecOT", ActiveXInvokeKind.MethodInvoke);
                 }
-                string str = this.ocx.GF_SCRDecOT(strOTK, strEncryptData);
-                str2 = str;
+                return this.ocx.GF_SCRDecOT(strOTK, strEncryptData);
             }
             finally
             {
             }
-            return str2;
         }
 
         /// <summary>
@@ -193,20 +181,17 @@ namespace AxGarnoVex
         /// </summary>
         public virtual string GF_SCREncOT(string strOTK, string strPlainMsg)
         {
-            string str2;
             try
             {
                 if (this.ocx == null)
                 {
                     throw new InvalidActiveXStateException("GF_SCREncOT", ActiveXInvokeKind.MethodInvoke);
                 }
-                string str = this.ocx.GF_SCREncOT(strOTK, strPlainMsg);
-                str2 = str;
+                return this.ocx.GF_SCREncOT(strOTK, strPlainMsg);
             }
             finally
             {
             }
-            return str2;
         }
 
         /// <summary>
@@ -215,20 +200,17 @@ namespace AxGarnoVex
         /// </summary>
         public virtual string GF_SCRGetOTK()
         {
-            string str2;
             try
             {
                 if (this.ocx == null)
                 {
                     throw new InvalidActiveXStateException("GF_SCRGetOTK", ActiveXInvokeKind.MethodInvoke);
                 }
-                string str = this.ocx.GF_SCRGetOTK();
-                str2 = str;
+                return this.ocx.GF_SCRGetOTK();
             }
             finally
             {
             }
-            return str2;
         }
 
         /// <summary>
@@ -237,20 +219,17 @@ namespace AxGarnoVex
         /// </summary>
         public virtual short DravezaCancel()
         {
-            short num2;
             try
             {
                 if (this.ocx == null)
                 {
                     throw new InvalidActiveXStateException("DravezaCancel", ActiveXInvokeKind.MethodInvoke);
                 }
-                short num = this.ocx.DravezaCancel();
-                num2 = num;
+                return this.ocx.DravezaCancel();
             }
             finally
             {
             }
-            return num2;
         }
 
         /// <summary>
@@ -258,20 +237,17 @@ namespace AxGarnoVex
         /// </summary>
         public virtual short DravezaElecSign()
         {
-            short num2;
             try
             {
                 if (this.ocx == null)
                 {
                     throw new InvalidActiveXStateException("DravezaElecSign", ActiveXInvokeKind.MethodInvoke);
                 }
-                short num = this.ocx.DravezaElecSign();
-                num2 = num;
+                return this.ocx.DravezaElecSign();
             }
             finally
             {
             }
-            return num2;
         }
 
         /// <summary>
@@ -280,254 +256,212 @@ namespace AxGarnoVex
         /// </summary>
         public virtual short DravezaGetSignBMP()
         {
-            short num2;
             try
             {
                 if (this.ocx == null)
                 {
                     throw new InvalidActiveXStateException("DravezaGetSignBMP", ActiveXInvokeKind.MethodInvoke);
                 }
-                short num = this.ocx.DravezaGetSignBMP();
-                num2 = num;
+                return this.ocx.DravezaGetSignBMP();
             }
             finally
             {
             }
-            return num2;
         }
 
         public virtual short DravezaGetSignData()
         {
-            short num2;
             try
             {
                 if (this.ocx == null)
                 {
                     throw new InvalidActiveXStateException("DravezaGetSignData", ActiveXInvokeKind.MethodInvoke);
                 }
-                short num = this.ocx.DravezaGetSignData();
-                num2 = num;
+                return this.ocx.DravezaGetSignData();
             }
             finally
             {
             }
-            return num2;
         }
 
         public virtual short SCR_Cancel()
         {
-            short num2;
             try
             {
                 if (this.ocx == null)
                 {
                     throw new InvalidActiveXStateException("SCR_Cancel", ActiveXInvokeKind.MethodInvoke);
                 }
-                short num = this.ocx.SCR_Cancel();
-                num2 = num;
+                return this.ocx.SCR_Cancel();
             }
             finally
             {
             }
-            return num2;
         }
 
         public virtual short SCR_CardInsertCheck()
         {
-            short num2;
             try
             {
                 if (this.ocx == null)
                 {
                     throw new InvalidActiveXStateException("SCR_CardInsertCheck", ActiveXInvokeKind.MethodInvoke);
                 }
-                short num = this.ocx.SCR_CardInsertCheck();
-                num2 = num;
+                return this.ocx.SCR_CardInsertCheck();
             }
             finally
             {
             }
-            return num2;
         }
 
         public virtual short SCR_CashICData()
         {
-            short num2;
             try
             {
                 if (this.ocx == null)
                 {
                     throw new InvalidActiveXStateException("SCR_CashICData", ActiveXInvokeKind.MethodInvoke);
                 }
-                short num = this.ocx.SCR_CashICData();
-                num2 = num;
+                return this.ocx.SCR_CashICData();
             }
             finally
             {
             }
-            return num2;
         }
 
         public virtual short SCR_CashICData_0x85()
         {
-            short num2;
             try
             {
                 if (this.ocx == null)
                 {
                     throw new InvalidActiveXStateException("SCR_CashICData_0x85", ActiveXInvokeKind.MethodInvoke);
                 }
-                short num = this.ocx.SCR_CashICData_0x85();
-                num2 = num;
+                return this.ocx.SCR_CashICData_0x85();
             }
             finally
             {
             }
-            return num2;
         }
 
         public virtual short SCR_Check()
         {
-            short num2;
             try
             {
                 if (this.ocx == null)
                 {
                     throw new InvalidActiveXStateException("SCR_Check", ActiveXInvokeKind.MethodInvoke);
                 }
-                short num = this.ocx.SCR_Check();
-                num2 = num;
+                return this.ocx.SCR_Check();
             }
             finally
             {
             }
-            return num2;
         }
 
         public virtual short SCR_CheckCardType()
         {
-            short num2;
             try
             {
                 if (this.ocx == null)
                 {
                     throw new InvalidActiveXStateException("SCR_CheckCardType", ActiveXInvokeKind.MethodInvoke);
                 }
-                short num = this.ocx.SCR_CheckCardType();
-                num2 = num;
+                return this.ocx.SCR_CheckCardType();
             }
             finally
             {
             }
-            return num2;
         }
 
         public virtual short SCR_CompleteMutualAuth()
         {
-            short num2;
             try
             {
                 if (this.ocx == null)
                 {
                     throw new InvalidActiveXStateException("SCR_CompleteMutualAuth", ActiveXInvokeKind.MethodInvoke);
                 }
-                short num = this.ocx.SCR_CompleteMutualAuth();
-                num2 = num;
+                return this.ocx.SCR_CompleteMutualAuth();
             }
             finally
             {
             }
-            return num2;
         }
 
         public virtual short SCR_DIKDownload()
         {
-            short num2;
             try
             {
                 if (this.ocx == null)
                 {
                     throw new InvalidActiveXStateException("SCR_DIKDownload", ActiveXInvokeKind.MethodInvoke);
                 }
-                short num = this.ocx.SCR_DIKDownload();
-                num2 = num;
+                return this.ocx.SCR_DIKDownload();
             }
             finally
             {
             }
-            return num2;
         }
 
         public virtual short SCR_EmployeeCard()
         {
-            short num2;
             try
             {
                 if (this.ocx == null)
                 {
                     throw new InvalidActiveXStateException("SCR_EmployeeCard", ActiveXInvokeKind.MethodInvoke);
                 }
-                short num = this.ocx.SCR_EmployeeCard();
-                num2 = num;
+                return this.ocx.SCR_EmployeeCard();
             }
             finally
             {
             }
-            return num2;
         }
 
         public virtual short SCR_GetKeyInformation()
         {
-            short num2;
             try
             {
                 if (this.ocx == null)
                 {
                     throw new InvalidActiveXStateException("SCR_GetKeyInformation", ActiveXInvokeKind.MethodInvoke);
                 }
-                short num = this.ocx.SCR_GetKeyInformation();
-                num2 = num;
+                return this.ocx.SCR_GetKeyInformation();
             }
             finally
             {
             }
-            return num2;
         }
 
         public virtual short SCR_GetSystemInformation()
         {
-            short num2;
             try
             {
                 if (this.ocx == null)
                 {
                     throw new InvalidActiveXStateException("SCR_GetSystemInformation", ActiveXInvokeKind.MethodInvoke);
                 }
-                short num = this.ocx.SCR_GetSystemInformation();
-                num2 = num;
+                return this.ocx.SCR_GetSystemInformation();
             }
             finally
             {
             }
-            return num2;
         }
 
         public virtual short SCR_GiftCardData()
         {
-            short num2;
             try
             {
                 if (this.ocx == null)
                 {
                     throw new InvalidActiveXStateException("SCR_GiftCardData", ActiveXInvokeKind.MethodInvoke);
                 }
-                short num = this.ocx.SCR_GiftCardData();
-                num2 = num;
+                return this.ocx.SCR_GiftCardData();
             }
             finally
             {
             }
-            return num2;
         }
 
         /// <summary>
@@ -536,308 +470,257 @@ namespace AxGarnoVex
         /// </summary>
         public virtual short SCR_Init()
         {
-            short num2;
             try
             {
                 if (this.ocx == null)
                 {
                     throw new InvalidActiveXStateException("SCR_Init", ActiveXInvokeKind.MethodInvoke);
                 }
-                short num = this.ocx.SCR_Init();
-                num2 = num;
+                return this.ocx.SCR_Init();
             }
             finally
             {
             }
-            return num2;
         }
 
         public virtual short SCR_InitMutualAuth()
         {
-            short num2;
             try
             {
                 if (this.ocx == null)
                 {
                     throw new InvalidActiveXStateException("SCR_InitMutualAuth", ActiveXInvokeKind.MethodInvoke);
                 }
-                short num = this.ocx.SCR_InitMutualAuth();
-                num2 = num;
+                return this.ocx.SCR_InitMutualAuth();
             }
             finally
             {
             }
-            return num2;
         }
 
         public virtual short SCR_KeyDownload()
         {
-            short num2;
             try
             {
                 if (this.ocx == null)
                 {
                     throw new InvalidActiveXStateException("SCR_KeyDownload", ActiveXInvokeKind.MethodInvoke);
                 }
-                short num = this.ocx.SCR_KeyDownload();
-                num2 = num;
+                return this.ocx.SCR_KeyDownload();
             }
             finally
             {
             }
-            return num2;
         }
 
         public virtual short SCR_MakeMSK()
         {
-            short num2;
             try
             {
                 if (this.ocx == null)
                 {
                     throw new InvalidActiveXStateException("SCR_MakeMSK", ActiveXInvokeKind.MethodInvoke);
                 }
-                short num = this.ocx.SCR_MakeMSK();
-                num2 = num;
+                return this.ocx.SCR_MakeMSK();
             }
             finally
             {
             }
-            return num2;
         }
 
         public virtual short SCR_MemClear()
         {
-            short num2;
             try
             {
                 if (this.ocx == null)
                 {
                     throw new InvalidActiveXStateException("SCR_MemClear", ActiveXInvokeKind.MethodInvoke);
                 }
-                short num = this.ocx.SCR_MemClear();
-                num2 = num;
+                return this.ocx.SCR_MemClear();
             }
             finally
             {
             }
-            return num2;
         }
 
         public virtual short SCR_PointFallbackData()
         {
-            short num2;
             try
             {
                 if (this.ocx == null)
                 {
                     throw new InvalidActiveXStateException("SCR_PointFallbackData", ActiveXInvokeKind.MethodInvoke);
                 }
-                short num = this.ocx.SCR_PointFallbackData();
-                num2 = num;
+                return this.ocx.SCR_PointFallbackData();
             }
             finally
             {
             }
-            return num2;
         }
 
         public virtual short SCR_PointICData()
         {
-            short num2;
             try
             {
                 if (this.ocx == null)
                 {
                     throw new InvalidActiveXStateException("SCR_PointICData", ActiveXInvokeKind.MethodInvoke);
                 }
-                short num = this.ocx.SCR_PointICData();
-                num2 = num;
+                return this.ocx.SCR_PointICData();
             }
             finally
             {
             }
-            return num2;
         }
 
         public virtual short SCR_Reset()
         {
-            short num2;
             try
             {
                 if (this.ocx == null)
                 {
                     throw new InvalidActiveXStateException("SCR_Reset", ActiveXInvokeKind.MethodInvoke);
                 }
-                short num = this.ocx.SCR_Reset();
-                num2 = num;
+                return this.ocx.SCR_Reset();
             }
             finally
             {
             }
-            return num2;
         }
 
         public virtual short SCR_SafeCardCombineData()
         {
-            short num2;
             try
             {
                 if (this.ocx == null)
                 {
                     throw new InvalidActiveXStateException("SCR_SafeCardCombineData", ActiveXInvokeKind.MethodInvoke);
                 }
-                short num = this.ocx.SCR_SafeCardCombineData();
-                num2 = num;
+                return this.ocx.SCR_SafeCardCombineData();
             }
             finally
             {
             }
-            return num2;
         }
 
         public virtual short SCR_SafeCardFallbackData()
         {
-            short num2;
             try
             {
                 if (this.ocx == null)
                 {
                     throw new InvalidActiveXStateException("SCR_SafeCardFallbackData", ActiveXInvokeKind.MethodInvoke);
                 }
-                short num = this.ocx.SCR_SafeCardFallbackData();
-                num2 = num;
+                return this.ocx.SCR_SafeCardFallbackData();
             }
             finally
             {
             }
-            return num2;
         }
 
         public virtual short SCR_SafeCardPayOnData()
         {
-            short num2;
             try
             {
                 if (this.ocx == null)
                 {
                     throw new InvalidActiveXStateException("SCR_SafeCardPayOnData", ActiveXInvokeKind.MethodInvoke);
                 }
-                short num = this.ocx.SCR_SafeCardPayOnData();
-                num2 = num;
+                return this.ocx.SCR_SafeCardPayOnData();
             }
             finally
             {
             }
-            return num2;
         }
 
         public virtual short SCR_SafeCardICData()
         {
-            short num2;
             try
             {
                 if (this.ocx == null)
                 {
                     throw new InvalidActiveXStateException("SCR_SafeCardICData", ActiveXInvokeKind.MethodInvoke);
                 }
-                short num = this.ocx.SCR_SafeCardICData();
-                num2 = num;
+                return this.ocx.SCR_SafeCardICData();
             }
             finally
             {
             }
-            return num2;
         }
 
         public virtual short SCR_SafeCardICData_0x91()
         {
-            short num2;
             try
             {
                 if (this.ocx == null)
                 {
                     throw new InvalidActiveXStateException("SCR_SafeCardICData_0x91", ActiveXInvokeKind.MethodInvoke);
                 }
-                short num = this.ocx.SCR_SafeCardICData_0x91();
-                num2 = num;
+                return this.ocx.SCR_SafeCardICData_0x91();
             }
             finally
             {
             }
-            return num2;
         }
 
         public virtual short SCR_SafeCardICData_PosKey()
         {
-            short num2;
             try
             {
                 if (this.ocx == null)
                 {
                     throw new InvalidActiveXStateException("SCR_SafeCardICData_PosKey", ActiveXInvokeKind.MethodInvoke);
                 }
-                short num = this.ocx.SCR_SafeCardICData_PosKey();
-                num2 = num;
+                return this.ocx.SCR_SafeCardICData_PosKey();
             }
             finally
             {
             }
-            return num2;
         }
 
         public virtual short SCR_SafeCardKeyinData()
         {
-            short num2;
             try
             {
                 if (this.ocx == null)
                 {
                     throw new InvalidActiveXStateException("SCR_SafeCardKeyinData", ActiveXInvokeKind.MethodInvoke);
                 }
-                short num = this.ocx.SCR_SafeCardKeyinData();
-                num2 = num;
+                return this.ocx.SCR_SafeCardKeyinData();
             }
             finally
             {
             }
-            return num2;
         }
 
         public virtual short SCR_SelectImage()
         {
-            short num2;
             try
             {
                 if (this.ocx == null)
                 {
                     throw new InvalidActiveXStateException("SCR_SelectImage", ActiveXInvokeKind.MethodInvoke);
                 }
-                short num = this.ocx.SCR_SelectImage();
-                num2 = num;
+                return this.ocx.SCR_SelectImage();
             }
             finally
             {
             }
-            return num2;
         }
 
         public virtual short SCR_SelfIntegrity()
         {
-            short num2;
             try
             {
                 if (this.ocx == null)
                 {
                     throw new InvalidActiveXStateException("SCR_SelfIntegrity", ActiveXInvokeKind.MethodInvoke);
                 }
-                short num = this.ocx.SCR_SelfIntegrity();
-                num2 = num;
+                return this.ocx.SCR_SelfIntegrity();
             }
             finally
             {
             }
-            return num2;
         }
 
         /// <summary>
@@ -846,146 +729,122 @@ namespace AxGarnoVex
         /// </summary>
         public virtual short SCR_SerialBufferClear(int inBufferSize)
         {
-            short num2;
             try
             {
                 if (this.ocx == null)
                 {
                     throw new InvalidActiveXStateException("SCR_SerialBufferClear", ActiveXInvokeKind.MethodInvoke);
                 }
-                short num = this.ocx.SCR_SerialBufferClear(inBufferSize);
-                num2 = num;
+                return this.ocx.SCR_SerialBufferClear(inBufferSize);
             }
             finally
             {
             }
-            return num2;
         }
 
         public virtual short SCR_SetEMVData()
         {
-            short num2;
             try
             {
                 if (this.ocx == null)
                 {
                     throw new InvalidActiveXStateException("SCR_SetEMVData", ActiveXInvokeKind.MethodInvoke);
                 }
-                short num = this.ocx.SCR_SetEMVData();
-                num2 = num;
+                return this.ocx.SCR_SetEMVData();
             }
             finally
             {
             }
-            return num2;
         }
 
         public virtual short SCR_SetEMVData_0x92()
         {
-            short num2;
             try
             {
                 if (this.ocx == null)
                 {
                     throw new InvalidActiveXStateException("SCR_SetEMVData_0x92", ActiveXInvokeKind.MethodInvoke);
                 }
-                short num = this.ocx.SCR_SetEMVData_0x92();
-                num2 = num;
+                return this.ocx.SCR_SetEMVData_0x92();
             }
             finally
             {
             }
-            return num2;
         }
 
         public virtual short SCR_SettingOnOff()
         {
-            short num2;
             try
             {
                 if (this.ocx == null)
                 {
                     throw new InvalidActiveXStateException("SCR_SettingOnOff", ActiveXInvokeKind.MethodInvoke);
                 }
-                short num = this.ocx.SCR_SettingOnOff();
-                num2 = num;
+                return this.ocx.SCR_SettingOnOff();
             }
             finally
             {
             }
-            return num2;
         }
 
         public virtual short SCR_VoiceOutput()
         {
-            short num2;
             try
             {
                 if (this.ocx == null)
                 {
                     throw new InvalidActiveXStateException("SCR_VoiceOutput", ActiveXInvokeKind.MethodInvoke);
                 }
-                short num = this.ocx.SCR_VoiceOutput();
-                num2 = num;
+                return this.ocx.SCR_VoiceOutput();
             }
             finally
             {
             }
-            return num2;
         }
 
         public virtual short TTM_EjectCard()
         {
-            short num2;
             try
             {
                 if (this.ocx == null)
                 {
                     throw new InvalidActiveXStateException("TTM_EjectCard", ActiveXInvokeKind.MethodInvoke);
                 }
-                short num = this.ocx.TTM_EjectCard();
-                num2 = num;
+                return this.ocx.TTM_EjectCard();
             }
             finally
             {
             }
-            return num2;
         }
 
         public virtual short TTM_InsertCard()
         {
-            short num2;
             try
             {
                 if (this.ocx == null)
                 {
                     throw new InvalidActiveXStateException("TTM_InsertCard", ActiveXInvokeKind.MethodInvoke);
                 }
-                short num = this.ocx.TTM_InsertCard();
-                num2 = num;
+                return this.ocx.TTM_InsertCard();
             }
             finally
             {
             }
-            return num2;
         }
 
         public virtual short TTM_StatusCheck()
         {
-            short num2;
             try
             {
                 if (this.ocx == null)
                 {
                     throw new InvalidActiveXStateException("TTM_StatusCheck", ActiveXInvokeKind.MethodInvoke);
                 }
-                short num = this.ocx.TTM_StatusCheck();
-                num2 = num;
+                return this.ocx.TTM_StatusCheck();
             }
             finally
             {
             }
-            return num2;
         }
 
         /// <summary>

@@ -24,20 +24,17 @@ namespace AxGarnoVex
 
         public virtual void OnSignEnd()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnSignEnd(parent, e);
+            parent.RaiseOnOnSignEnd(parent, new System.EventArgs());
         }
 
         public virtual void OnSCREnd()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnSCREnd(parent, e);
+            parent.RaiseOnOnSCREnd(parent, new System.EventArgs());
         }
 
         public virtual void OnSCRError()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnSCRError(parent, e);
+            parent.RaiseOnOnSCRError(parent, new System.EventArgs());
         }
     }
 }

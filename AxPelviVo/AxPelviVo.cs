@@ -238,9 +238,7 @@ private AxHost.ConnectionPointCookie cookie = null;
             {
                 throw new AxHost.InvalidActiveXStateException("DravezaTIT_StatusRequest", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result;
-            result = ocx.DravezaTIT_StatusRequest();
-            return result;
+            return ocx.DravezaTIT_StatusRequest();
         }
 
         public virtual short DravezaTIT_ICPowerOnEMV()
@@ -249,9 +247,7 @@ private AxHost.ConnectionPointCookie cookie = null;
             {
                 throw new AxHost.InvalidActiveXStateException("DravezaTIT_ICPowerOnEMV", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result;
-            result = ocx.DravezaTIT_ICPowerOnEMV();
-            return result;
+            return ocx.DravezaTIT_ICPowerOnEMV();
         }
 
         public virtual short DravezaTIT_CardLockingEject()
@@ -260,9 +256,7 @@ private AxHost.ConnectionPointCookie cookie = null;
             {
                 throw new AxHost.InvalidActiveXStateException("DravezaTIT_CardLockingEject", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result;
-            result = ocx.DravezaTIT_CardLockingEject();
-            return result;
+            return ocx.DravezaTIT_CardLockingEject();
         }
 
         public virtual short DravezaTIT_Reset()
@@ -271,9 +265,7 @@ private AxHost.ConnectionPointCookie cookie = null;
             {
                 throw new AxHost.InvalidActiveXStateException("DravezaTIT_Reset", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result;
-            result = ocx.DravezaTIT_Reset();
-            return result;
+            return ocx.DravezaTIT_Reset();
         }
 
         public virtual short DravezaTIT_Init()
@@ -282,9 +274,7 @@ private AxHost.ConnectionPointCookie cookie = null;
             {
                 throw new AxHost.InvalidActiveXStateException("DravezaTIT_Init", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result;
-            result = ocx.DravezaTIT_Init();
-            return result;
+            return ocx.DravezaTIT_Init();
         }
 
         public virtual short DravezaTIT_MSDataErase()
@@ -293,9 +283,7 @@ private AxHost.ConnectionPointCookie cookie = null;
             {
                 throw new AxHost.InvalidActiveXStateException("DravezaTIT_MSDataErase", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result;
-            result = ocx.DravezaTIT_MSDataErase();
-            return result;
+            return ocx.DravezaTIT_MSDataErase();
         }
 
         /// <summary>
@@ -385,8 +373,7 @@ private AxHost.ConnectionPointCookie cookie = null;
         /// </summary>
         public virtual void OnDravezaTITEnd()
         {
-            System.EventArgs e = new System.EventArgs();
-            this.parent.RaiseOnOnDravezaTITEnd(this.parent, e);
+            this.parent.RaiseOnOnDravezaTITEnd(this.parent, new System.EventArgs());
         }
     }
 }

@@ -2876,8 +2876,7 @@ namespace AxTaldaRa {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Init", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The call runs on the control synchronously, on the calling thread.
-            short retVal = this.ocx.Init();
-            return retVal;
+            return this.ocx.Init();
         }
         
         /// <summary>
@@ -2890,8 +2889,7 @@ namespace AxTaldaRa {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DRAVEZA_Approval", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The short result comes straight from the control and is not checked here.
-            short retVal = this.ocx.DRAVEZA_Approval();
-            return retVal;
+            return this.ocx.DRAVEZA_Approval();
         }
         
         /// <summary>
@@ -2904,8 +2902,7 @@ namespace AxTaldaRa {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IC_KeyDownload", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The return value is passed back unchanged.
-            short retVal = this.ocx.IC_KeyDownload();
-            return retVal;
+            return this.ocx.IC_KeyDownload();
         }
         
         /// <summary>
@@ -2917,8 +2914,7 @@ namespace AxTaldaRa {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MakeTorlavik3Spec", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The string is handed back exactly as the control produced it.
-            string retVal = this.ocx.MakeTorlavik3Spec();
-            return retVal;
+            return this.ocx.MakeTorlavik3Spec();
         }
         
         /// <summary>
@@ -2932,8 +2928,7 @@ namespace AxTaldaRa {
             }
             // The control reads inRecvSpec according to inRecvSpecLen. Its return code comes back
             // unchanged, and the parsed fields are read afterwards through the out* properties.
-            short retVal = this.ocx.GetTorlavik3Spec(inRecvSpec, inRecvSpecLen);
-            return retVal;
+            return this.ocx.GetTorlavik3Spec(inRecvSpec, inRecvSpecLen);
         }
 
         /// <summary>

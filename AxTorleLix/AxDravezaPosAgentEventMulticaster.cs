@@ -21,14 +21,12 @@ namespace AxTorleLix {
         /// </summary>
         public virtual void OnApprovalEnd()
         {
-            System.EventArgs e = new System.EventArgs();
-            this.parent.RaiseOnOnApprovalEnd(parent, e);
+            this.parent.RaiseOnOnApprovalEnd(parent, new System.EventArgs());
         }
         
         public virtual void OnApprovalChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            this.parent.RaiseOnOnApprovalChanged(parent, e);
+            this.parent.RaiseOnOnApprovalChanged(parent, new System.EventArgs());
         }
     }
 }

@@ -19,8 +19,7 @@ namespace AxTorleLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DRAVEZA_SSGPay", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.DRAVEZA_SSGPay();
-            return retVal;
+            return this.ocx.DRAVEZA_SSGPay();
         }
         
         public virtual short DRAVEZA_CashIC()
@@ -29,8 +28,7 @@ namespace AxTorleLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DRAVEZA_CashIC", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.DRAVEZA_CashIC();
-            return retVal;
+            return this.ocx.DRAVEZA_CashIC();
         }
         
         public virtual short SetLogPath()
@@ -39,8 +37,7 @@ namespace AxTorleLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetLogPath", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.SetLogPath();
-            return retVal;
+            return this.ocx.SetLogPath();
         }
         
         public virtual short Agent_Exit()
@@ -49,8 +46,7 @@ namespace AxTorleLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Agent_Exit", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.Agent_Exit();
-            return retVal;
+            return this.ocx.Agent_Exit();
         }
         
         public virtual short DRAVEZA_Agent_Stop()
@@ -59,8 +55,7 @@ namespace AxTorleLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DRAVEZA_Agent_Stop", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.DRAVEZA_Agent_Stop();
-            return retVal;
+            return this.ocx.DRAVEZA_Agent_Stop();
         }
         
         public virtual short DRAVEZA_Approval_Unit()
@@ -69,8 +64,7 @@ namespace AxTorleLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DRAVEZA_Approval_Unit", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.DRAVEZA_Approval_Unit();
-            return retVal;
+            return this.ocx.DRAVEZA_Approval_Unit();
         }
         
         public virtual short DRAVEZA_ICApproval()
@@ -79,8 +73,7 @@ namespace AxTorleLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DRAVEZA_ICApproval", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.DRAVEZA_ICApproval();
-            return retVal;
+            return this.ocx.DRAVEZA_ICApproval();
         }
         
         /// <summary>
@@ -93,8 +86,7 @@ namespace AxTorleLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DRAVEZA_FileDelete", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.DRAVEZA_FileDelete(inFilePath);
-            return retVal;
+            return this.ocx.DRAVEZA_FileDelete(inFilePath);
         }
         
         public virtual short SetInfoPath()
@@ -103,8 +95,7 @@ namespace AxTorleLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetInfoPath", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.SetInfoPath();
-            return retVal;
+            return this.ocx.SetInfoPath();
         }
         
         public virtual short Multivan_Approval()
@@ -113,8 +104,7 @@ namespace AxTorleLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Multivan_Approval", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.Multivan_Approval();
-            return retVal;
+            return this.ocx.Multivan_Approval();
         }
         
         public virtual short DRAVEZA_LastTradeData()
@@ -123,8 +113,7 @@ namespace AxTorleLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DRAVEZA_LastTradeData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.DRAVEZA_LastTradeData();
-            return retVal;
+            return this.ocx.DRAVEZA_LastTradeData();
         }
         
         public virtual short DRAVEZA_SelectApproval()
@@ -133,8 +122,7 @@ namespace AxTorleLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DRAVEZA_SelectApproval", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.DRAVEZA_SelectApproval();
-            return retVal;
+            return this.ocx.DRAVEZA_SelectApproval();
         }
         
         public virtual short DRAVEZA_CJApproval()
@@ -143,8 +131,7 @@ namespace AxTorleLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DRAVEZA_CJApproval", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.DRAVEZA_CJApproval();
-            return retVal;
+            return this.ocx.DRAVEZA_CJApproval();
         }
         
         public virtual short DRAVEZA_AgentInfoSet()
@@ -153,8 +140,7 @@ namespace AxTorleLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DRAVEZA_AgentInfoSet", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.DRAVEZA_AgentInfoSet();
-            return retVal;
+            return this.ocx.DRAVEZA_AgentInfoSet();
         }
         
         /// <summary>
