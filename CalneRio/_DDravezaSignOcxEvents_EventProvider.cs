@@ -41,34 +41,16 @@ namespace CalneRio {
         /// <summary>
         /// Runs only from an add method, under that method's lock, and only when the connection
         /// point is null. It asks the container for the connection point that matches the
-        /// identifier built below, then starts an empty sink list.
+        /// identifier set below, then starts an empty sink list.
         /// </summary>
         private void Init()
         {
-            IConnectionPoint tmpConnectionPoint = null;
             // Identifier of the event interface that the sinks implement. It must match the
             // interface the control exposes, or the lookup below fails.
-            Guid tmpIID = new Guid(new byte[] {
-                        215,
-                        49,
-                        132,
-                        253,
-                        168,
-                        61,
-                        51,
-                        66,
-                        166,
-                        55,
-                        102,
-                        241,
-                        230,
-                        244,
-                        4,
-                        37});
+            Guid tmpIID = typeof(_DDravezaSignOcxEvents).GUID;
             // A failing HRESULT surfaces here as an exception. The connection point then stays
             // null, so the next add runs Init again.
-            m_ConnectionPointContainer.FindConnectionPoint(ref (tmpIID), out tmpConnectionPoint);
-            m_ConnectionPoint = ((IConnectionPoint)(tmpConnectionPoint));
+            m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out m_ConnectionPoint);
             // The list is created only here, so it and the connection point are set up together.
             // The last remove also clears them together.
             m_aEventSinkHelpers = new ArrayList();
@@ -92,11 +74,9 @@ namespace CalneRio {
                     this.Init();
                 }
                 _DDravezaSignOcxEvents_SinkHelper tmpSinkHelper = new _DDravezaSignOcxEvents_SinkHelper();
-                int cookie = 0;
                 // From Advise onward the control may call this sink. The returned cookie
                 // identifies this one subscription for a later Unadvise.
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out cookie);
-                tmpSinkHelper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 // Only this field is set, so the sink forwards OnSignEnd and ignores every other
                 // event the control fires.
                 tmpSinkHelper.m_OnSignEndDelegate = handler;
@@ -174,9 +154,7 @@ namespace CalneRio {
                     this.Init();
                 }
                 _DDravezaSignOcxEvents_SinkHelper tmpSinkHelper = new _DDravezaSignOcxEvents_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out cookie);
-                tmpSinkHelper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 // Only the pad-error field is filled, so this sink stays silent for every other
                 // event the control fires.
                 tmpSinkHelper.m_OnPadErrorDelegate = handler;
@@ -238,9 +216,7 @@ namespace CalneRio {
                     this.Init();
                 }
                 _DDravezaSignOcxEvents_SinkHelper tmpSinkHelper = new _DDravezaSignOcxEvents_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out cookie);
-                tmpSinkHelper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 tmpSinkHelper.m_OnCustInfoEndDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
@@ -300,9 +276,7 @@ namespace CalneRio {
                     this.Init();
                 }
                 _DDravezaSignOcxEvents_SinkHelper tmpSinkHelper = new _DDravezaSignOcxEvents_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out cookie);
-                tmpSinkHelper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 tmpSinkHelper.m_OnPinEndDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
@@ -360,9 +334,7 @@ namespace CalneRio {
                     this.Init();
                 }
                 _DDravezaSignOcxEvents_SinkHelper tmpSinkHelper = new _DDravezaSignOcxEvents_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out cookie);
-                tmpSinkHelper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 tmpSinkHelper.m_OnSignCancelDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
@@ -423,9 +395,7 @@ namespace CalneRio {
                     this.Init();
                 }
                 _DDravezaSignOcxEvents_SinkHelper tmpSinkHelper = new _DDravezaSignOcxEvents_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out cookie);
-                tmpSinkHelper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 tmpSinkHelper.m_OnInputDataErrorDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
@@ -483,9 +453,7 @@ namespace CalneRio {
                     this.Init();
                 }
                 _DDravezaSignOcxEvents_SinkHelper tmpSinkHelper = new _DDravezaSignOcxEvents_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out cookie);
-                tmpSinkHelper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 tmpSinkHelper.m_OnDCCEndDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
@@ -543,9 +511,7 @@ namespace CalneRio {
                     this.Init();
                 }
                 _DDravezaSignOcxEvents_SinkHelper tmpSinkHelper = new _DDravezaSignOcxEvents_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out cookie);
-                tmpSinkHelper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 tmpSinkHelper.m_OnAccountEndDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
@@ -603,9 +569,7 @@ namespace CalneRio {
                     this.Init();
                 }
                 _DDravezaSignOcxEvents_SinkHelper tmpSinkHelper = new _DDravezaSignOcxEvents_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out cookie);
-                tmpSinkHelper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 tmpSinkHelper.m_OnSamsungPayEndDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
@@ -664,9 +628,7 @@ namespace CalneRio {
                     this.Init();
                 }
                 _DDravezaSignOcxEvents_SinkHelper tmpSinkHelper = new _DDravezaSignOcxEvents_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out cookie);
-                tmpSinkHelper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 tmpSinkHelper.m_OnSerialEndDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
@@ -724,9 +686,7 @@ namespace CalneRio {
                     this.Init();
                 }
                 _DDravezaSignOcxEvents_SinkHelper tmpSinkHelper = new _DDravezaSignOcxEvents_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out cookie);
-                tmpSinkHelper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 tmpSinkHelper.m_OnNpgBarCodeEndDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }

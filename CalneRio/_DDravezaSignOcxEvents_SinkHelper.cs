@@ -10,7 +10,7 @@ namespace CalneRio
    using System;
    
    
-   [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((global::System.Int16)(16)))]
+   [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
    public sealed class _DDravezaSignOcxEvents_SinkHelper : _DDravezaSignOcxEvents
    {

@@ -61,14 +61,12 @@ namespace LorveTec
 
                 // Create a new sink.
                 _DDravezaWSSEvents_SinkHelper helper = new _DDravezaWSSEvents_SinkHelper();
-                int dwCookie;
 
                 // Note that this can throw an exception or return an error code.
-                m_ConnectionPoint.Advise(helper, out dwCookie);
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 
                 // If Advise throws, control never reaches this line, so the helper is not added to
                 // the list and nothing in the list needs undoing.
-                helper.m_dwCookie = dwCookie;
                 helper.m_OnMessageDelegate = NewDelegate;
                 // Add this new sink to the list of sinks maintained by the event provider.
                 m_aEventSinkHelpers.Add(helper);
@@ -143,12 +141,10 @@ namespace LorveTec
 
                 // Create a new sink.
                 _DDravezaWSSEvents_SinkHelper helper = new _DDravezaWSSEvents_SinkHelper();
-                int dwCookie;
 
                 // Note that this can throw an exception or return an error code.
-                m_ConnectionPoint.Advise(helper, out dwCookie);
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 
-                helper.m_dwCookie = dwCookie;
                 helper.m_OnClientSocketClosedDelegate = NewDelegate;
                 // Add this new sink to the list of sinks maintained by the event provider.
                 m_aEventSinkHelpers.Add(helper);
@@ -217,12 +213,10 @@ namespace LorveTec
 
                 // Create a new sink.
                 _DDravezaWSSEvents_SinkHelper helper = new _DDravezaWSSEvents_SinkHelper();
-                int dwCookie;
 
                 // Note that this can throw an exception or return an error code.
-                m_ConnectionPoint.Advise(helper, out dwCookie);
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 
-                helper.m_dwCookie = dwCookie;
                 helper.m_OnClientSocketConnectedDelegate = NewDelegate;
                 // Add this new sink to the list of sinks maintained by the event provider.
                 m_aEventSinkHelpers.Add(helper);
@@ -284,10 +278,8 @@ namespace LorveTec
         /// </summary>
         private void Init()
         {
-            IConnectionPoint cp = null;
-            Guid tmp = new Guid("BBA79D9D-1A0F-48AE-8489-26341F99762A");
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out cp);
-            this.m_ConnectionPoint = (IConnectionPoint)cp;
+            Guid tmp = typeof(_DDravezaWSSEvents).GUID;
+            m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out this.m_ConnectionPoint);
             
             m_aEventSinkHelpers = new ArrayList();  
         }

@@ -81,7 +81,7 @@ namespace PrilaLix
     /// each pair maps to a connection point for that event.
     /// </summary>
     [ComEventInterface(typeof(_DDravezaTSEvents), typeof(_DDravezaTSEvents_EventProvider))]
-    [TypeLibTypeAttribute((short)TypeLibTypeFlags.FHidden)]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
 
     public interface _DDravezaTSEvents_Event

@@ -48,14 +48,11 @@ namespace PrilaLix
         /// </summary>
         private void Init()
         {
-            IConnectionPoint pConnectionPointTmp = null;
             // Same Guid as the _DDravezaTSEvents interface, so the connection point found is the
             // one that calls OnTsEnd and OnTsError.
-            Guid eventsGuid = new Guid("{999BF44B-96C3-4D4A-BD5D-43C42469844A}");
+            Guid eventsGuid = typeof(_DDravezaTSEvents).GUID;
             //we query the connection point for the coclass events
-            m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out pConnectionPointTmp);
-            //we get the interface by casting to the IConnectionPoint one
-            m_ConnectionPoint = (IConnectionPoint)pConnectionPointTmp;
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out m_ConnectionPoint);
 
             //we create a list to hold the connection objects so the class
             //will be still alive as long as the client uses it
@@ -86,13 +83,8 @@ namespace PrilaLix
                     _DDravezaTSEvents_SinkHelper EventSinkHelper = new _DDravezaTSEvents_SinkHelper();
                     // Each add advises its own sink, so adding the same delegate twice gives two
                     // connections with two cookies, and the handler runs twice per event.
-                    int cookie = 0;
-
-                    //we advise the existence of a new connection
-                    m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
-
-                    //we store the cookie to deconnect
-                    EventSinkHelper.m_dwCookie = cookie;
+                    //we advise the existence of a new connection and store the cookie to deconnect
+                    m_ConnectionPoint.Advise(EventSinkHelper, out EventSinkHelper.m_dwCookie);
 
                     //we store the delegate so it can be called on the event reception
                     EventSinkHelper.m_OnTsEndDelegate = value;
@@ -165,13 +157,8 @@ namespace PrilaLix
                     }
                     //we instantiate our class to hold the new connection point
                     _DDravezaTSEvents_SinkHelper EventSinkHelper = new _DDravezaTSEvents_SinkHelper();
-                    int cookie = 0;
-
-                    //we advise the existence of a new connection
-                    m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
-
-                    //we store the cookie to deconnect
-                    EventSinkHelper.m_dwCookie = cookie;
+                    //we advise the existence of a new connection and store the cookie to deconnect
+                    m_ConnectionPoint.Advise(EventSinkHelper, out EventSinkHelper.m_dwCookie);
 
                     //we store the delegate so it can be called on the event reception
                     EventSinkHelper.m_OnTsErrorDelegate = value;

@@ -10,8 +10,8 @@ namespace TaldaRa {
     using System.Runtime.InteropServices;
     
     
-    [System.Runtime.InteropServices.TypeLibType(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceType(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("22FACDBF-D30A-4174-943D-58734CDB6746")]
     public interface _DEvleDorOcx {
@@ -551,8 +551,8 @@ namespace TaldaRa {
     /// <summary>
     /// The control's outgoing interface; its Guid is the one the event provider's Init looks up.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceType(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("1DF180D2-F8B8-4AC2-9DA4-08385B882C19")]
     public interface _DEvleDorOcxEvents {
@@ -581,28 +581,11 @@ namespace TaldaRa {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
-            System.Guid g = new System.Guid(new byte[] {
-                    210,
-                    128,
-                    241,
-                    29,
-                    184,
-                    248,
-                    194,
-                    74,
-                    157,
-                    164,
-                    8,
-                    56,
-                    91,
-                    136,
-                    44,
-                    25});
+            System.Guid g = typeof(_DEvleDorOcxEvents).GUID;
             // The managed ComTypes declaration turns a failing HRESULT into an exception. So a
-            // container without this event interface throws here instead of leaving tmp null.
-            m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmp));
+            // container without this event interface throws here instead of leaving
+            // m_ConnectionPoint null.
+            m_ConnectionPointContainer.FindConnectionPoint(ref g, out m_ConnectionPoint);
             // The list is created only after the lookup succeeds, so a failed lookup leaves it
             // null.
             m_aEventSinkHelpers = new System.Collections.ArrayList();

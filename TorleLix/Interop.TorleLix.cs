@@ -19,7 +19,7 @@ namespace TorleLix
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4096)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("CCB08D51-0FB8-4E28-8244-B5C22724685A")]
     public interface _DDravezaPosAgent
     {
@@ -456,7 +456,7 @@ namespace TorleLix
     /// ends and 2 when it changes.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4096)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.Guid("BBCDEB1E-EC7E-4AA6-B709-369068893B90")]
     public interface _DDravezaPosAgentEvents
@@ -540,12 +540,10 @@ namespace TorleLix
         /// </summary>
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
-            System.Guid g = new System.Guid(new byte[] {30, 235, 205, 187, 126, 236, 166, 74, 183, 9, 54, 144, 104, 137, 59, 144});
+            System.Guid g = typeof(_DDravezaPosAgentEvents).GUID;
             // A failing lookup surfaces as an exception, leaving m_ConnectionPoint null and the
             // helper list uncreated, so the next add tries again.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out this.m_ConnectionPoint);
             // Each time a connection point is found, the helper list starts fresh and empty.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
@@ -557,7 +555,6 @@ namespace TorleLix
         public void add_OnApprovalEnd(_DDravezaPosAgentEvents_OnApprovalEndEventHandler fn)
         {
             _DDravezaPosAgentEvents_SinkHelper sh;
-            int cookie;
             // Locking on the provider serializes lazy setup, Advise and list changes with the
             // remove methods across threads.
             lock (this)
@@ -567,12 +564,10 @@ namespace TorleLix
                     this.Init();
                 }
                 sh = new _DDravezaPosAgentEvents_SinkHelper();
-                cookie = 0;
                 // Advise runs before the delegate is stored, so an event arriving in between finds
                 // a null delegate and is dropped; if Advise throws, the helper is never added to
                 // the list.
-                this.m_ConnectionPoint.Advise(sh, out cookie);
-                sh.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(sh, out sh.m_dwCookie);
                 sh.m_OnApprovalEndDelegate = fn;
                 this.m_aEventSinkHelpers.Add(sh);
             }
@@ -630,7 +625,6 @@ namespace TorleLix
         public void add_OnApprovalChanged(_DDravezaPosAgentEvents_OnApprovalChangedEventHandler fn)
         {
             _DDravezaPosAgentEvents_SinkHelper sh;
-            int cookie;
             lock (this)
             {
                 if ((this.m_ConnectionPoint == null))
@@ -638,9 +632,7 @@ namespace TorleLix
                     this.Init();
                 }
                 sh = new _DDravezaPosAgentEvents_SinkHelper();
-                cookie = 0;
-                this.m_ConnectionPoint.Advise(sh, out cookie);
-                sh.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(sh, out sh.m_dwCookie);
                 sh.m_OnApprovalChangedDelegate = fn;
                 this.m_aEventSinkHelpers.Add(sh);
             }
